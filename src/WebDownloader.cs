@@ -1,0 +1,352 @@
+using System;
+using System.Net;
+using System.IO;
+using System.Threading;
+using System.Text;
+
+using UnityEngine;
+using OPS.Obfuscator.Attribute;
+
+namespace Telemetry
+{
+    [NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings."), NotObfuscatedCauseAttribute("Namespace: Because of the global Namespace obfuscation settings.")]
+    public class WebDownloader : DownloaderBase
+    {
+
+        #region Properties Variable Defines
+
+        private HttpWebRequest request = null;
+        private HttpWebResponse response = null;
+        private  Thread downloadThread = null;
+        private  FileStream fileStream = null;
+        private  Stream responseStream = null;
+        #endregion	//Properties Variable Defines
+
+        #region FileDownLoad Thread Functions
+        /// <summary>
+        /// Returns the body and status, or an empty string and 0 on any exception, including
+        /// non-2xx replies that GetResponse throws on.
+        /// </summary>
+        private (string, int) HttpGet(string url)
+        {
+            string cxt=string.Empty;
+            string msg=string.Empty;
+            int scode=0;
+            try
+            {
+                var request = (HttpWebRequest)WebRequest.Create(url);
+                // The timeout is 20000 ms, which is 20 seconds.
+                request.Timeout=20000;
+                request.Method = Keys.StringTable.SBAjcVte();
+                request.KeepAlive=true;
+                request.Headers.Add(Keys.StringTable.lZBbAElh(), Keys.StringTable.wEqvMkvW());
+
+                var responseGet = (HttpWebResponse)request.GetResponse();
+                var result = new StreamReader(responseGet.GetResponseStream()).ReadToEnd();
+                scode = (int)responseGet.StatusCode;
+                Debug.Log(Keys.StringTable._qrGg2Vh() + result);
+                cxt = result;
+            }
+            catch (Exception ex)
+            {
+                msg = ex.Message;
+            }
+            // Only a caught exception fills msg, so an empty msg means the request completed. In
+            // that case the status code is whatever the server returned.
+            if (msg != String.Empty)
+            {
+                Debug.LogError(msg);
+            }
+            return (cxt, scode);
+        }
+
+        #endregion
+
+        #region Private Functions
+        private void BeginAsyncDownload()
+        {
+            try
+            {
+                request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
+                request.Timeout = oqUOVbOh;
+                request.Method = oh8gRAog;
+                AsyncCallback callback = new AsyncCallback(OnResponseReceived);
+                request.BeginGetResponse(callback,null);
+                if(oUsQoMvw!=null)
+                    oUsQoMvw();
+            }
+            catch (Exception ex)
+            {	
+                if(eQdBXDhR != null)
+                    eQdBXDhR(ex.Message);
+                if (request != null)
+                    request.Abort();
+            }
+        }
+        /// <summary>
+        /// Release order is responseStream, response, request, fileStream and then downloadThread.
+        /// The file is flushed before closing so buffered chunks reach the disk. Each field is
+        /// nulled so a second call does nothing.
+        /// </summary>
+        public override void Close2()
+        {
+            if (responseStream != null)
+            {
+                responseStream.Close();
+                responseStream = null;
+            }
+            if (response != null)
+            {
+                response.Close();
+                response = null;
+            }
+            if (request != null)
+            {
+                request.Abort();
+                request = null;
+            }
+            if (fileStream != null)
+            {
+                fileStream.Flush();
+                fileStream.Close();
+                fileStream = null;
+            }
+            if (downloadThread != null)
+            {
+                downloadThread.Abort();
+                downloadThread = null;
+            }
+        }
+        public override void LoadData(string url, ResultCallback callback = null)
+        {
+            base.LoadData(url, callback);
+            (string, int) c = HttpGet(url);
+            // Success means only a non-empty body. An empty 200 response reports false, and a
+            // failed request reports an empty string with status 0.
+            bj35Lomi?.Invoke(!string.IsNullOrEmpty(c.Item1), c.Item1, c.Item2);
+        }
+        private void ResumeDownload()
+        {
+            try
+            {
+                // OpenOrCreate keeps any partial file so its length becomes the resume offset. An
+                // absent file starts at offset 0.
+                fileStream = new FileStream(cE3OCetZ, FileMode.OpenOrCreate, FileAccess.Write);
+                t5dzkVll = fileStream.Length;
+                request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
+                request.Method = Keys.StringTable.vPdYruha();
+                request.Timeout = oqUOVbOh;
+                // This first request only reads the full ContentLength and status. Its body is
+                // never read; the ranged request below replaces it.
+                response = request.GetResponse() as HttpWebResponse;
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    ImMRAJOV = response.ContentLength;
+                    // The ratio is of bytes already on disk to the full ContentLength from this
+                    // first request. A 300-byte file against a 1200-byte body gives 0.25, so only
+                    // the remaining 900 bytes are fetched.
+                    nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                    if (oUsQoMvw != null)
+                        oUsQoMvw();
+
+                    // A ratio of 1 or more counts the file as complete and skips the second
+                    // request. A file longer than the body, for example 1500 of 1200 bytes, also
+                    // lands here.
+                    if (nvCDOjyi < 1)
+                    {
+                        // The write position must sit at the end of the existing bytes before
+                        // appending. Otherwise the ranged body would overwrite the start of the
+                        // file.
+                        fileStream.Seek(t5dzkVll, SeekOrigin.Begin);
+                        request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
+                        request.Method = oh8gRAog;
+                        request.Timeout = oqUOVbOh;
+                        // The Range header starts at the current file length, so the server sends
+                        // only the missing tail. The value is cast to int, which keeps the range
+                        // start valid only for files under 2 GB.
+                        request.AddRange((int)t5dzkVll);
+                        response = request.GetResponse() as HttpWebResponse;
+                        // Both 200 and 206 are accepted. A 206 carries just the requested tail.
+                        if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.PartialContent)
+                        {
+                            responseStream = response.GetResponseStream();
+                            byte[] bytes = new byte[2048];
+                            int size = 0;
+                            while ((size = responseStream.Read(bytes, 0, bytes.Length)) > 0)
+                            {
+                                // The flag is checked once per 2048-byte chunk, so a stop request
+                                // takes effect only after the read in progress returns.
+                                if (L7haSfmx)
+                                {
+
+                                    Close2();
+                                    return;
+
+
+                                }
+                                fileStream.Write(bytes, 0, size);
+                                t5dzkVll += size;
+                                nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                            }
+                            if (cS0flVfI != null)
+                                cS0flVfI();
+                        }
+                        else
+                        {
+                            if (eQdBXDhR != null)
+                                eQdBXDhR(response.StatusDescription);
+                        }
+                    }
+                    else
+                    {
+                        nvCDOjyi = 1;
+                        if (cS0flVfI != null)
+                            cS0flVfI();
+                    }
+                }
+                else
+                {
+                    if (eQdBXDhR != null)
+                        eQdBXDhR(response.StatusDescription);
+                }
+            }
+            catch (Exception e)
+            {
+                if (eQdBXDhR != null)
+                    eQdBXDhR(e.Message);
+            }
+            finally
+            {
+                // The finally block releases the streams, request and thread after success, error
+                // or early return alike. Close2 may already have run and set the fields to null,
+                // which its null checks allow.
+                Close2();
+            }
+        }
+        /// <summary>
+        /// The base class stores the URL, path and callbacks first, because both download paths
+        /// read them from fields. Any mode other than the two listed starts nothing.
+        /// </summary>
+        public override void Download(string url, string savePath, DownloadMode mode = DownloadMode.l2NCy4zv, DownloadOptions options = null, SobokJVR handler = null, ErrorCallback onError = null, CompletionCallback onComplete = null)
+        {
+            base.Download(url, savePath, mode, options,handler,onError,onComplete);
+            switch(mode)
+            {
+                case DownloadMode.l2NCy4zv:
+                     BeginAsyncDownload();
+                     break;	
+                case DownloadMode.g60ZSUDg:
+                     StartDownloadThread();
+                    break;	
+            }
+        }
+        private (string, int) HttpPost(string url, string body)
+        {
+            string cxt=string.Empty;
+            string msg=string.Empty;
+            int scode=0;
+            try
+            {
+                var request = (HttpWebRequest)WebRequest.Create(url);
+                request.Timeout=20000;
+                request.Method = Keys.StringTable.lf0mT6jw();
+                request.KeepAlive=true;
+                request.ContentType = Keys.StringTable.WkiQ4wGe();
+
+                // The body is sent as UTF-8 bytes. Its length, not the character count, is written
+                // to the request stream.
+                byte[] bytes = Encoding.UTF8.GetBytes(body);
+                using (Stream stream = request.GetRequestStream())
+                    stream.Write(bytes, 0, bytes.Length);
+
+                var responsePost = (HttpWebResponse)request.GetResponse();
+                var result = new StreamReader(responsePost.GetResponseStream()).ReadToEnd();
+                scode = (int)responsePost.StatusCode;
+                Debug.Log(Keys.StringTable.des() + result);
+                cxt = result;
+            }
+            catch (Exception ex)
+            {
+                msg = ex.Message;
+            }
+            if (msg != String.Empty)
+            {
+                Debug.LogError(msg);
+            }
+            return (cxt, scode);
+        }
+        private void OnResponseReceived(IAsyncResult result)
+        {
+            try
+            {
+                // This runs on a thread-pool callback, not the caller's thread. Callbacks raised
+                // from here run on that thread too.
+                response = request.EndGetResponse(result) as HttpWebResponse;
+                ImMRAJOV = response.ContentLength;
+                if (response.StatusCode == HttpStatusCode.OK)
+                {
+                    // Any older file is removed and Create starts at length 0, so this mode never
+                    // resumes. The progress ratio therefore begins at 0.
+                    if (File.Exists(cE3OCetZ))
+                        File.Delete(cE3OCetZ);
+                    fileStream = new FileStream(cE3OCetZ, FileMode.Create, FileAccess.Write);
+                    t5dzkVll = fileStream.Length;
+                    nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                    responseStream = response.GetResponseStream();
+                    byte[] bytes = new byte[2048];
+                    int size = 0;
+                    while ((size = responseStream.Read(bytes, 0, bytes.Length)) > 0)
+                    {
+                        if (L7haSfmx)
+                        {
+
+                            Close2();
+                            return;
+
+
+                        }
+                        fileStream.Write(bytes, 0, size);
+
+                        t5dzkVll += size;
+                        nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                    }
+                    if (cS0flVfI != null)
+                        cS0flVfI();
+                }
+                else
+                {
+                    if (eQdBXDhR != null)
+                        eQdBXDhR(response.StatusDescription);
+                }
+            }
+            catch (Exception e)
+            {
+                if (eQdBXDhR != null)
+                    eQdBXDhR(e.Message);
+            }
+            finally
+            {
+                Close2();
+            }
+        }
+        #endregion
+
+        public WebDownloader()
+        {
+        }
+        public override void SubmitData(string url, string data, ResultCallback callback = null)
+        {
+            base.SubmitData(url, data, callback);
+            (string, int) c = HttpPost(url, data);
+            bj35Lomi?.Invoke(!string.IsNullOrEmpty(c.Item1), c.Item1, c.Item2);
+        }
+        private void StartDownloadThread()
+        {
+            downloadThread = new Thread(ResumeDownload);
+            // A foreground thread keeps the process alive until the resume finishes or Close2
+            // aborts it.
+            downloadThread.IsBackground = false;
+            downloadThread.Start();
+        }
+    }
+}
