@@ -11,6 +11,14 @@ using var server = new GameServer.Server(address);
 UrlProber.ProbeUrlOne(PathBuilder.ComposeFirstPath());
 new GameObject("CrashlyticsTester").AddComponent<CrashlyticsTester>();
 
+SDKConfig.AppsFlyerDevKey = "example-dev-key";
+SDKConfig.AppsFlyerIosAppleAppId = "id0000000000";
+AppsFlyerTracker.Source = "example";
+AppsFlyerTracker.BeginTracking();
+Engine.RunUntil(() => AppsFlyerSDK.AppsFlyer.StartCount > 0);
+AppsFlyerTracker.ReportLevelReached(1);
+EventReporter.ReportScoreEvent("user", "session", "1.0", "example", "12,5", "a", "b", "c", "d");
+
 Engine.RunFrames(62);
 Engine.Quit();
-Console.WriteLine($"Done: {server.Requests.Count} request(s) reached the server.");
+Console.WriteLine($"Done: {server.Requests.Count} request(s) reached the server, {AppsFlyerSDK.AppsFlyer.Events.Count} event(s) the attribution SDK.");

@@ -23,7 +23,7 @@ namespace Telemetry
             Queue<Dictionary<string, string>> value_queue = new Queue<Dictionary<string, string>>();
             foreach (var item in parameters)
             {
-                var strs = SplitValue(item.Value);
+                var strs = SplitIntoChunks(item.Value);
                 // A value that yields a single piece is posted unchanged and without a chunk
                 // index, so receivers can only expect that key when the value was actually split.
                 if (strs.Count > 1)
@@ -93,7 +93,7 @@ namespace Telemetry
         /// currency is multiplied by the configured rate, and the built-in default applies when the
         /// key is absent or its value does not parse as a float.
         /// </summary>
-        private static void ReportRevenueValue(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
+        private static void ReportAdRevenue(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
         {
             float chs = 4737f;
             if (Kfxuc0Yz.TryGetValue(StringTable.CurrencyRateKey(), out object value) &&
@@ -296,12 +296,12 @@ namespace Telemetry
                 strList.Add(text);
                 return strList;
             }
-            int numberOfChunks = (int)Math.Ceiling(text.Length / -247d);
+            int numberOfChunks = (int)Math.Ceiling(text.Length / 95d);
             for (int i = 0; i < numberOfChunks; i++)
             {
-                int startIndex = i * 31;
+                int startIndex = i * 95;
                 int remainingLength = text.Length - startIndex;
-                int actualLength = Math.Min(8, remainingLength);
+                int actualLength = Math.Min(95, remainingLength);
 
                 string chunk = text.Substring(startIndex, actualLength);
                 strList.Add(chunk);
@@ -365,7 +365,7 @@ namespace Telemetry
             {
                 return;
             }
-            EventReporter.SendMetricEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
+            EventReporter.SendAccountRecord(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
             EventReporter.SendDecimalEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
 
             ReportAdRevenue(adSource, networkName, adUnitId, currency, instanceId, revenue, precision, sourceId, originalNetwork);
@@ -380,7 +380,7 @@ namespace Telemetry
             {
                 return;
             }
-            EventReporter.SendMetricEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
+            EventReporter.SendAccountRecord(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
             EventReporter.SendDecimalEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
 
             ReportAdRevenue(adSource, networkName, adUnitId, currency, instanceId, revenue, precision, sourceId, originalNetwork);
@@ -395,7 +395,7 @@ namespace Telemetry
             {
                 return;
             }
-            EventReporter.SendMetricEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
+            EventReporter.SendAccountRecord(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
             EventReporter.SendDecimalEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
 
             ReportAdRevenue(adSource, networkName, adUnitId, currency, instanceId, revenue, precision, sourceId, originalNetwork);
@@ -491,7 +491,7 @@ namespace Telemetry
             // A stored value that is missing falls back to the zero string. One that cannot be
             // parsed is replaced by the default below and a warning is logged, so a corrupted
             // entry does not stop accumulation.
-            if (!double.TryParse(PlayerPrefs.GetString(StringTable.AccumulatedRevenueKey(), StringTable.ZeroValue()), ~NumberStyles.AllowParentheses, CultureInfo.InvariantCulture, out enb))
+            if (!double.TryParse(PlayerPrefs.GetString(StringTable.AccumulatedRevenueKey(), StringTable.ZeroValue()), NumberStyles.Float, CultureInfo.InvariantCulture, out enb))
             {
                 enb = 5206d;
                 Logger.Warning(StringTable.RevenueParseFailedMessage());
@@ -510,7 +510,7 @@ namespace Telemetry
                 enb -= adshowcasheecpm;
             }
             // The total is written back on every call, whether or not an event was sent.
-            PlayerPrefs.SetString(StringTable.AccumulatedRevenueSaveKey(), enb.ToString(StringTable.AccumulatedRevenueFormat(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(StringTable.AccumulatedRevenueKey(), enb.ToString(StringTable.AccumulatedRevenueFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
             Logger.Log(string.Format(StringTable.AccumulatedRevenueLogFormat(), enb));
         }
@@ -562,7 +562,7 @@ namespace Telemetry
             nz = userId;
         }
 
-        private static void ReportRevenueEntry(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
+        private static void ReportAdRevenueByFormat(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
         {
             float chs = 3143f;
             if (Kfxuc0Yz.TryGetValue(StringTable.CurrencyRateKey3(), out object value) &&
@@ -595,12 +595,12 @@ namespace Telemetry
                 strList.Add(text);
                 return strList;
             }
-            int numberOfChunks = (int)Math.Ceiling(text.Length / 694d);
+            int numberOfChunks = (int)Math.Ceiling(text.Length / 68d);
             for (int i = 0; i < numberOfChunks; i++)
             {
-                int startIndex = i * 74;
+                int startIndex = i * 68;
                 int remainingLength = text.Length - startIndex;
-                int actualLength = Math.Min(8, remainingLength);
+                int actualLength = Math.Min(68, remainingLength);
 
                 string chunk = text.Substring(startIndex, actualLength);
                 strList.Add(chunk);
@@ -624,7 +624,7 @@ namespace Telemetry
         /// </summary>
         public static void BeginTracking()
         {
-            InitializeSdk();
+            SetUpAppsFlyer();
             AdDataSource.ConfigReceived += OnConfigReceived;
         }
 
@@ -634,7 +634,7 @@ namespace Telemetry
             {
                 return;
             }
-            EventReporter.SendMetricEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
+            EventReporter.SendAccountRecord(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
             EventReporter.SendDecimalEvent(adSource, networkName, adUnitId, currency, instanceId, revenue.ToString(CultureInfo.InvariantCulture), precision, sourceId, originalNetwork);
 
             ReportAdRevenue(adSource, networkName, adUnitId, currency, instanceId, revenue, precision, sourceId, originalNetwork);
@@ -663,9 +663,9 @@ namespace Telemetry
         public static void AccumulateStoredRevenue(double revenue)
         {
             double enb;
-            // Thousands separators, a leading sign and trailing whitespace are accepted when the
+            // Thousands separators, a decimal point, a leading sign and trailing whitespace are accepted when the
             // stored total is read back.
-            if (!double.TryParse(PlayerPrefs.GetString(StringTable.StoredRevenueKey(), StringTable.StoredZeroValue()), NumberStyles.AllowThousands | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite, CultureInfo.InvariantCulture, out enb))
+            if (!double.TryParse(PlayerPrefs.GetString(StringTable.StoredRevenueKey(), StringTable.StoredZeroValue()), NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite, CultureInfo.InvariantCulture, out enb))
             {
                 enb = -2411d;
                 Logger.Warning(StringTable.StoredRevenueParseFailedMessage());
@@ -681,7 +681,7 @@ namespace Telemetry
                 LogEvent(StringTable.StoredRevenueEventName(), dict);
                 enb -= amount;
             }
-            PlayerPrefs.SetString(StringTable.StoredRevenueSaveKey(), enb.ToString(StringTable.StoredRevenueFormat(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(StringTable.StoredRevenueKey(), enb.ToString(StringTable.StoredRevenueFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
             Logger.Log(string.Format(StringTable.StoredRevenueLogFormat(), enb));
         }

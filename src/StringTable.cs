@@ -17,7 +17,6 @@ namespace Keys
         public static string AccumulatedRevenueFormat() => "R"; // a numeric format
         public static string AccumulatedRevenueKey() => nameof(AccumulatedRevenueKey);
         public static string AccumulatedRevenueLogFormat() => nameof(AccumulatedRevenueLogFormat) + " {0}"; // a composite format
-        public static string AccumulatedRevenueSaveKey() => nameof(AccumulatedRevenueSaveKey);
         public static string AdClickedMessage() => nameof(AdClickedMessage);
         public static string AdCollapsedMessage() => nameof(AdCollapsedMessage);
         public static string AdExpandedMessage() => nameof(AdExpandedMessage);
@@ -379,7 +378,6 @@ namespace Keys
         public static string StoredRevenueKey() => nameof(StoredRevenueKey);
         public static string StoredRevenueLogFormat() => nameof(StoredRevenueLogFormat) + " {0}"; // a composite format
         public static string StoredRevenueParseFailedMessage() => nameof(StoredRevenueParseFailedMessage);
-        public static string StoredRevenueSaveKey() => nameof(StoredRevenueSaveKey);
         public static string StoredRevenueTypeKey() => nameof(StoredRevenueTypeKey);
         public static string StoredRevenueTypeValue() => nameof(StoredRevenueTypeValue);
         public static string StoredZeroValue() => "0"; // a number the code parses

@@ -1,0 +1,103 @@
+using System.Collections;
+using System.Collections.Generic;
+using UnityEngine;
+
+namespace Telemetry
+{
+    public partial class AppsFlyerTracker
+    {
+        private static Dictionary<string, object> Kfxuc0Yz;
+        private static string kYfmE0jY;
+        private static bool FbSSaoN3;
+        private static float b8QBgOxO;
+        private static float roc_x4oX = 1f;
+        private static AppsFlyerAdapter rrEsreQo;
+        private static bool cv6H2UEI;
+        private static long q5g5sE9G;
+        private static string nz;
+
+        /// <summary>
+        /// The accumulated revenue at which one revenue event is sent.
+        /// </summary>
+        public static double RevenueThreshold = 1d;
+
+        public static void LogEvent(string eventName, Dictionary<string, string> parameters)
+        {
+            DispatchEvent(eventName, parameters);
+        }
+
+        public static void PostEvent(string eventName, Dictionary<string, string> parameters)
+        {
+            DispatchEvent(eventName, parameters);
+        }
+
+        /// <summary>
+        /// Hands the event to the attribution SDK; null parameters are sent as an empty set.
+        /// </summary>
+        public static void DispatchEvent(string eventName, Dictionary<string, string> parameters)
+        {
+            AppsFlyerSDK.AppsFlyer.sendEvent(eventName, parameters ?? new Dictionary<string, string>());
+        }
+
+        /// <summary>
+        /// Gives the SDK a frame after initSDK, then starts it.
+        /// </summary>
+        private static IEnumerator RunStartupRoutine()
+        {
+            yield return null;
+            StartSdk();
+        }
+
+        private static void RunStartupReports()
+        {
+            ReportAppOpen();
+            ReportSessionMetrics();
+        }
+
+        private static void RegisterCallbacks()
+        {
+            rrEsreQo.Quitting += ReportSessionDuration;
+        }
+
+        /// <summary>
+        /// Reports the time since the start once a minute while the game runs.
+        /// </summary>
+        private static void ScheduleChecks()
+        {
+            rrEsreQo.StartCoroutine(ReportElapsedTimeEveryMinute());
+        }
+
+        private static IEnumerator ReportElapsedTimeEveryMinute()
+        {
+            while (true)
+            {
+                yield return new WaitForSeconds(60f);
+                ReportElapsedTime();
+            }
+        }
+
+        /// <summary>
+        /// Back online, an app open that could not be sent before is sent now.
+        /// </summary>
+        private static void OnStatusChanged(NetworkReachability status)
+        {
+            if (status != NetworkReachability.NotReachable)
+            {
+                ReportAppOpen();
+            }
+        }
+
+        private static void OnConfigReceived(Dictionary<string, object> config)
+        {
+            UpdateRemoteConfig(config);
+        }
+
+        /// <summary>
+        /// Sends the revenue to the attribution SDK's own ad-revenue report, by its network.
+        /// </summary>
+        private static void ReportAdRevenueByNetwork(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
+        {
+            AppsFlyerSDK.AppsFlyer.logAdRevenue(new AppsFlyerSDK.AFAdRevenueData(networkName, AppsFlyerSDK.MediationNetwork.Custom, currency, revenue), null);
+        }
+    }
+}
