@@ -19,6 +19,11 @@ Engine.RunUntil(() => AppsFlyerSDK.AppsFlyer.StartCount > 0);
 AppsFlyerTracker.ReportLevelReached(1);
 EventReporter.ReportScoreEvent("user", "session", "1.0", "example", "12,5", "a", "b", "c", "d");
 
+MessagingHelper.InitFirebaseForwardA();
+AnalyticsClient.EnsureStarted();
+AnalyticsClient.SendEventBatch("example-event");
+Engine.RunUntil(() => server.Requests.Count >= 3);
+
 Engine.RunFrames(62);
 Engine.Quit();
 Console.WriteLine($"Done: {server.Requests.Count} request(s) reached the server, {AppsFlyerSDK.AppsFlyer.Events.Count} event(s) the attribution SDK.");

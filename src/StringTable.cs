@@ -459,7 +459,7 @@ namespace Keys
         public static string _7_L_I1d() => nameof(_7_L_I1d);
         public static string _IULXarl() => nameof(_IULXarl);
         public static string _avH0HH8() => nameof(_avH0HH8);
-        public static string _hQSmJYh() => "%20"; // what that character is replaced with
+        public static string _hQSmJYh() => ""; // what a replaced character becomes: nothing
         public static string _qrGg2Vh() => nameof(_qrGg2Vh);
         public static string a0RwEONX() => nameof(a0RwEONX) + " {0} {1} {2} {3}"; // a composite format
         public static string a5G_lIwO() => nameof(a5G_lIwO);

@@ -113,7 +113,7 @@ namespace Telemetry
             }
             if (downloadThread != null)
             {
-                downloadThread.Abort();
+                L7haSfmx = true;
                 downloadThread = null;
             }
         }
@@ -344,7 +344,7 @@ namespace Telemetry
         {
             downloadThread = new Thread(ResumeDownload);
             // A foreground thread keeps the process alive until the resume finishes or Close2
-            // aborts it.
+            // sets the stop flag that its read loop checks.
             downloadThread.IsBackground = false;
             downloadThread.Start();
         }

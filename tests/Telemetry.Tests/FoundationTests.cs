@@ -51,9 +51,9 @@ namespace Telemetry.Tests
             Assert.Equal(string.Empty, TextNormalizer.NormalizePath(null));
 
             var values = new Dictionary<string, object> { ["Ad Unit"] = 3 };
-            Assert.True(values.TryGetValueIgnoringKeyFormat("AD%20UNIT", out object found));
+            Assert.True(values.TryGetValueIgnoringKeyFormat("ADUNIT", out object found));
             Assert.Equal(3, found);
-            Assert.False(values.TryGetValueIgnoringKeyFormat("adunit", out found));
+            Assert.False(values.TryGetValueIgnoringKeyFormat("ad-unit", out found));
             Assert.Null(found);
             Assert.False(values.TryGetValueIgnoringKeyFormat("  ", out _));
             Assert.False(((Dictionary<string, object>)null).TryGetValueIgnoringKeyFormat("Ad Unit", out _));

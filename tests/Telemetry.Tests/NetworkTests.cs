@@ -1,0 +1,223 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Security.Cryptography;
+using System.Security.Cryptography.X509Certificates;
+using System.Text;
+using Newtonsoft.Json.Linq;
+using UnityEngine;
+using Xunit;
+
+namespace Telemetry.Tests
+{
+    public class AnalyticsClientTests
+    {
+        private static readonly string Server = Environment.GetEnvironmentVariable("TELEMETRY_SERVER");
+
+        [Fact]
+        public void StartupPostsTheEmptyBatchOnceAndStoresAMatchingUserId()
+        {
+            var server = TestHost.Server;
+            PlayerPrefs.DeleteAll();
+            server.Answer("/w8o7TpwY", 200, "{\"data\":{\"uid\":\"12345\"}}");
+            AnalyticsClient.EnsureStarted();
+            AnalyticsClient.EnsureStarted();
+            Assert.True(Engine.RunUntil(() => PlayerPrefs.HasKey("fdO3mrjp")));
+            Assert.Equal("12345", PlayerPrefs.GetString("fdO3mrjp"));
+            Assert.Equal("{\"events\":[]}", server.Requests.Single(r => r.Path == "/w8o7TpwY").Body);
+
+            server.Answer("/w8o7TpwY", 200, "{\"data\":{\"uid\":\"not-an-id\"}}");
+            AnalyticsClient.SendEmptyBatchToLedger();
+            Assert.True(Engine.RunUntil(() => server.Requests.Count == 2));
+            Engine.RunFrames(3);
+            Assert.Equal("12345", PlayerPrefs.GetString("fdO3mrjp"));
+        }
+
+        [Fact]
+        public void EventsAndProfilesArriveAsJson()
+        {
+            var server = TestHost.Server;
+            AnalyticsClient.SendEventBatch("a", "b");
+            AnalyticsClient.TrackEventWithDictionary("x", new Dictionary<string, string> { ["k"] = "v" });
+            AnalyticsClient.SendProfileUpdate("t", "c", "ad", "e");
+            Assert.True(Engine.RunUntil(() => server.Requests.Count == 3));
+
+            var events = server.Requests.Where(r => r.Path == "/cox").Select(r => JObject.Parse(r.Body)["events"].ToObject<string[]>()).ToList();
+            Assert.Contains(new[] { "a", "b" }, events);
+            Assert.Contains(new[] { "x", "{\"k\":\"v\"}" }, events);
+            var profile = JObject.Parse(server.Requests.Single(r => r.Path == "/c3ZcwjQ7").Body);
+            Assert.Equal(("t", "c", "ad", "e"), ((string)profile["termId"], (string)profile["clickId"], (string)profile["adId"], (string)profile["eventName"]));
+            Assert.Equal("WkiQ4wGe", server.Requests[0].Headers["u1KPKueW"]);
+        }
+
+        [Fact]
+        public void StoredValuesNetworkLabelsAndDigestFollowTheirRules()
+        {
+            PlayerPrefs.DeleteAll();
+            Assert.Equal("chm", AnalyticsClient.ResolveStoredUrl());
+            PlayerPrefs.SetString("wJcg0UML", "chm");
+            Assert.Equal("chm", AnalyticsClient.ResolveStoredUrl());
+            PlayerPrefs.SetString("wJcg0UML", Server + "/stored");
+            Assert.Equal(Server + "/stored", AnalyticsClient.ResolveStoredUrl());
+
+            Application.internetReachability = NetworkReachability.ReachableViaCarrierDataNetwork;
+            Assert.Equal("OMLqeZZ1", AnalyticsClient.GetReachabilityEndpoint());
+            Application.internetReachability = NetworkReachability.NotReachable;
+            Assert.Equal("chm", AnalyticsClient.GetReachabilityEndpoint());
+            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+            Assert.Equal("XgtfhABv", AnalyticsClient.GetReachabilityEndpoint());
+
+            Assert.Equal(AnalyticsClient.ComputeSaltedKey("ab", "c"), AnalyticsClient.ComputeSaltedHash("a", "bc"));
+            Assert.NotEqual(AnalyticsClient.ComputeSaltedKey("ab", "c"), AnalyticsClient.ComputeSaltedKey("ab", "d"));
+            Assert.Matches("^[0-9a-f]{32}$", AnalyticsClient.ComputeSaltedKey("ab", "c"));
+        }
+    }
+
+    public class HttpRequestToolTests
+    {
+        private static readonly string Server = Environment.GetEnvironmentVariable("TELEMETRY_SERVER");
+
+        [Fact]
+        public void RequestsCallBackAndFailuresAreRetriedThenReported()
+        {
+            var server = TestHost.Server;
+            server.Answer("/get", 200, "got");
+            server.Answer("/bad", 500, "broken");
+            var results = new List<(bool, string)>();
+            var tool = HttpRequestTool.Instance;
+            tool.SendTextRequest1(Server + "/get", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest1(Server + "/post", HttpRequestTool.HttpMethod.Post, "{\"a\":1}", (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest1(Server + "/bad", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest1("http://127.0.0.1:" + TestHost.FreePort() + "/", onComplete: (ok, text) => results.Add((ok, text)));
+            Assert.True(Engine.RunUntil(() => results.Count == 4));
+
+            Assert.Contains((true, "got"), results);
+            Assert.Contains((true, ""), results);
+            Assert.Contains((false, "broken"), results);
+            Assert.Contains((false, ""), results);
+            Assert.Equal(("POST", "{\"a\":1}"), (server.Requests.Single(r => r.Path == "/post").Method, server.Requests.Single(r => r.Path == "/post").Body));
+            Assert.Single(server.Requests, r => r.Path == "/bad");
+
+            tool.MaxConcurrentRequests = 0;
+            tool.SendTextRequest1(Server + "/queued", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.ClearPendingQueue1();
+            tool.MaxConcurrentRequests = 6;
+            Engine.RunFrames(5);
+            Assert.Equal(4, results.Count);
+        }
+    }
+
+    public class WebDownloaderTests
+    {
+        private static readonly string Server = Environment.GetEnvironmentVariable("TELEMETRY_SERVER");
+
+        [Fact]
+        public void FilesDownloadInBothModesAndAThreadedOneResumes()
+        {
+            var server = TestHost.Server;
+            string folder = Directory.CreateTempSubdirectory().FullName;
+            byte[] content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
+            File.WriteAllBytes(Path.Combine(folder, "file.bin"), content);
+            server.Folder = Path.Combine(folder);
+            try
+            {
+                string whole = Path.Combine(folder, "whole.bin");
+                var done = new System.Threading.ManualResetEventSlim();
+                new WebDownloader().Download(Server + "/file.bin", whole, onComplete: done.Set);
+                Assert.True(done.Wait(10000));
+                // The completion callback runs before the file is closed.
+                System.Threading.SpinWait.SpinUntil(() => new FileInfo(whole).Length == content.Length, 5000);
+                Assert.Equal(content, File.ReadAllBytes(whole));
+
+                string part = Path.Combine(folder, "part.bin");
+                File.WriteAllBytes(part, content.Take(1200).ToArray());
+                done.Reset();
+                new WebDownloader().Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, onComplete: done.Set);
+                Assert.True(done.Wait(10000));
+                System.Threading.SpinWait.SpinUntil(() => new FileInfo(part).Length == content.Length, 5000);
+                Assert.Equal(content, File.ReadAllBytes(part));
+                Assert.Equal("bytes=1200-", server.Requests.Last().Headers["Range"]);
+
+                string error = null;
+                done.Reset();
+                new WebDownloader().Download(Server + "/none.bin", Path.Combine(folder, "none.bin"), onError: e => { error = e; done.Set(); });
+                Assert.True(done.Wait(10000));
+                Assert.Contains("404", error);
+            }
+            finally
+            {
+                server.Folder = null;
+                Directory.Delete(folder, true);
+            }
+        }
+
+        [Fact]
+        public void LoadAndSubmitReportBodyAndStatus()
+        {
+            var server = TestHost.Server;
+            server.Answer("/load", 200, "loaded");
+            server.Answer("/submit", 201, "made");
+            var results = new List<(bool, string, int)>();
+            var downloader = new WebDownloader();
+            downloader.LoadData(Server + "/load", (ok, body, code) => results.Add((ok, body, code)));
+            downloader.SubmitData(Server + "/submit", "payload", (ok, body, code) => results.Add((ok, body, code)));
+            downloader.LoadData(Server + "/empty", (ok, body, code) => results.Add((ok, body, code)));
+
+            Assert.Equal(new[] { (true, "loaded", 200), (true, "made", 201), (false, "", 200) }, results);
+            Assert.Equal(("POST", "payload"), (server.Requests[1].Method, server.Requests[1].Body));
+        }
+    }
+
+    public class DeviceAndPushTests
+    {
+        [Fact]
+        public void DeviceReportsStoreTheLookedUpAddress()
+        {
+            var server = TestHost.Server;
+            PlayerPrefs.DeleteAll();
+            server.Answer("/RemoteConfigUrl", 200, "{\"RemoteConfigValueKey\":\"10.0.0.9\"}");
+            string local = DeviceInfoReporter.ReadStoredIdentifier();
+            Assert.Equal(DeviceInfoReporter.ResolvePrimaryLocalIp(), local);
+            Assert.True(Engine.RunUntil(() => PlayerPrefs.HasKey("StoredIdentifierKey")));
+            Assert.Equal("10.0.0.9", DeviceInfoReporter.ReadStoredIdentifier());
+            Assert.Contains(SystemInfo.deviceModel, DeviceInfoReporter.BuildCombinedReport());
+            Assert.Equal(Environment.OSVersion.Platform.ToString(), DeviceInfoReporter.PlatformName);
+        }
+
+        [Fact]
+        public void FirebaseStartsAndTokensAndMessagesAreLogged()
+        {
+            MessagingHelper.InitFirebaseForwardA();
+            var logs = TestHost.Logs(() =>
+            {
+                Assert.True(Engine.RunUntil(() => Firebase.Crashlytics.Crashlytics.ReportUncaughtExceptionsAsFatal));
+                System.Threading.Thread.Sleep(100);
+                Firebase.Messaging.FirebaseMessaging.DeliverToken("tok");
+                Firebase.Messaging.FirebaseMessaging.DeliverMessage(new Firebase.Messaging.FirebaseMessage { From = "me", RawData = Encoding.UTF8.GetBytes("hi") });
+            });
+            Assert.Contains(("cil" + "tok", LogType.Log), logs);
+            Assert.Contains(("Zzq9uj7c" + "me" + "cin" + "hi", LogType.Log), logs);
+        }
+
+        private sealed class Handler : TrustAllCertificateHandler
+        {
+            public bool Check(byte[] data) => ValidateCertificate(data);
+        }
+
+        [Fact]
+        public void OnlyCertificatesTheSystemTrustsAreAccepted()
+        {
+            using var store = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
+            store.Open(OpenFlags.ReadOnly);
+            var trusted = store.Certificates.First(c => c.NotAfter > DateTime.Now.AddYears(1));
+            using var key = RSA.Create(2048);
+            var request = new CertificateRequest("CN=self", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            using var self = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
+
+            Assert.True(new Handler().Check(trusted.RawData));
+            Assert.False(new Handler().Check(self.RawData));
+            Assert.False(new Handler().Check(null));
+        }
+    }
+}
