@@ -119,7 +119,7 @@ namespace Telemetry.Tests
             string folder = Directory.CreateTempSubdirectory().FullName;
             byte[] content = Enumerable.Range(0, 5000).Select(i => (byte)i).ToArray();
             File.WriteAllBytes(Path.Combine(folder, "file.bin"), content);
-            server.Folder = Path.Combine(folder);
+            server.Folder = folder;
             try
             {
                 string whole = Path.Combine(folder, "whole.bin");
