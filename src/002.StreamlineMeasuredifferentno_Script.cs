@@ -61,8 +61,8 @@ namespace Telemetry
         }
 
         /// <summary>
-        /// Write-only. The stored source is read back only as the source parameter of the app-open
-        /// reports.
+        /// Write-only. The stored source is read back as the source parameter of the app-open
+        /// reports, and by the ARPU report through Qikh3zrm.
         /// </summary>
         public static string Source
         {

@@ -71,5 +71,25 @@ namespace Telemetry
         [OPS.Obfuscator.Attribute.NotObfuscatedCauseAttribute("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [Newtonsoft.Json.JsonPropertyAttribute(PropertyName = "token")]
         public string token;
+
+        /// <summary>
+        /// The banner's unit in its network.
+        /// </summary>
+        public string AdUnitId => nativeID;
+
+        /// <summary>
+        /// The rewarded video's slot in its network.
+        /// </summary>
+        public string caa => videoID;
+
+        /// <summary>
+        /// The price to fall back on, in thousandths, when a load brings no bid.
+        /// </summary>
+        public int ETwTf06W => maxDisplay;
+
+        public string GetDescription()
+        {
+            return string.Format(Keys.StringTable.AdUnitDescriptionFormat(), networkNameStr, appID, videoID, InsertionId, nativeID);
+        }
     }
 }

@@ -21,6 +21,23 @@ namespace Telemetry
         /// </summary>
         public static double RevenueThreshold = 1d;
 
+        /// <summary>
+        /// The attribution source, which the ARPU report reads as the user's network.
+        /// </summary>
+        public static string Qikh3zrm => kYfmE0jY;
+
+        /// <summary>
+        /// Sends a revenue prediction for a country and network under the given event name.
+        /// </summary>
+        public static void pn(string eventName, string arpu, string country, string network)
+        {
+            var parameters = new Dictionary<string, string>();
+            parameters.Add(Keys.StringTable.ArpuKey(), arpu);
+            parameters.Add(Keys.StringTable.ArpuCountryKey(), country);
+            parameters.Add(Keys.StringTable.ArpuNetworkKey(), network);
+            LogEvent(eventName, parameters);
+        }
+
         public static void LogEvent(string eventName, Dictionary<string, string> parameters)
         {
             DispatchEvent(eventName, parameters);

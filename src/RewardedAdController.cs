@@ -70,7 +70,7 @@ namespace Telemetry
                 // an ad event that will not come.
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
         
@@ -205,7 +205,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
         
@@ -234,14 +234,14 @@ namespace Telemetry
         /// </summary>
         public void SetAdUnitConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
             _adUnit = config;
         }
         
         
         public void ReplaceAdUnitConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -313,7 +313,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
         
@@ -331,7 +331,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
 
@@ -475,7 +475,7 @@ namespace Telemetry
 
         public void SetAdUnitOnly(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
 
@@ -504,7 +504,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
 
@@ -540,7 +540,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -644,7 +644,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.crd());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
             }
         }
         
@@ -662,7 +662,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
 
@@ -729,7 +729,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
 
@@ -747,7 +747,7 @@ namespace Telemetry
             Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.cqy());
             OnShown?.Invoke();
             EventReporter.SendAccountRecord(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            AppsFlyerTracker.zrQSgKj4(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
+            AppsFlyerTracker.TrackCustomRevenueEvent(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
             NetworkMonitor.wXDoq8kX();
         }
         
@@ -766,7 +766,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
         
@@ -783,7 +783,7 @@ namespace Telemetry
         
         public void SetAdUnitLogged(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -816,7 +816,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.crd());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
             }
         }
         
@@ -834,7 +834,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
 
@@ -890,7 +890,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
         
@@ -933,7 +933,7 @@ namespace Telemetry
         
         public void ApplyAdUnit(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -979,7 +979,7 @@ namespace Telemetry
         
         public void SetAdUnitFromConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.GetDescription());
             _adUnit = config;
         }
 
@@ -1014,7 +1014,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
         
@@ -1174,7 +1174,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
 
@@ -1225,7 +1225,7 @@ namespace Telemetry
 
         public void UpdateAdUnit(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -1350,7 +1350,7 @@ namespace Telemetry
             {
                 BEJLVqHH = _adUnit?.caa,
                 sLSJ5IvT = EventReporter.SettingKeys.ThirdSettingKey.ToString(),
-                djn = EventReporter.omOChyz7.FirstKey.ToString(),
+                djn = EventReporter.EventKeys.FirstKey.ToString(),
                 jfMuVeGu = EventReporter.ExtraKeys.FirstExtraKey,
                 m5vnz27s = _adUnit?.ETwTf06W ?? 0
             };
@@ -1377,13 +1377,13 @@ namespace Telemetry
         }
         public void SetAdUnitWithLog(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.GetDescription());
             _adUnit = config;
         }
 
         public void SetAdUnitNamed(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.GetDescription());
             _adUnit = config;
         }
 
@@ -1552,7 +1552,7 @@ namespace Telemetry
         
         public void ApplyAdUnitConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.ijsV55_e() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.ijsV55_e() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -1570,7 +1570,7 @@ namespace Telemetry
                 Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(_session.djn, _placementId, _requestId, Keys.StringTable.crd());
+                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
             }
         }
 
@@ -1582,13 +1582,13 @@ namespace Telemetry
         }
         public void SetAdUnitLocal(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
         
         public void SetAdUnitSilent(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.i0LOHDdE());
+            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
             _adUnit = config;
         }
         

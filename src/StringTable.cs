@@ -32,6 +32,7 @@ namespace Keys
         public static string AdUnitAttachedMessage3() => nameof(AdUnitAttachedMessage3);
         public static string AdUnitAttachedMessage4() => nameof(AdUnitAttachedMessage4);
         public static string AdUnitAttachedMessage5() => nameof(AdUnitAttachedMessage5);
+        public static string AdUnitDescriptionFormat() => nameof(AdUnitDescriptionFormat) + " {0} {1} {2} {3} {4}"; // a composite format
         public static string AdUnitKey() => nameof(AdUnitKey);
         public static string AdUnitKey2() => nameof(AdUnitKey2);
         public static string AdUnitKey3() => nameof(AdUnitKey3);
@@ -47,6 +48,9 @@ namespace Keys
         public static string AppOpenEventName() => nameof(AppOpenEventName);
         public static string AppsFlyerObjectName() => nameof(AppsFlyerObjectName);
         public static string AppsFlyerObjectName2() => nameof(AppsFlyerObjectName2);
+        public static string ArpuCountryKey() => nameof(ArpuCountryKey);
+        public static string ArpuKey() => nameof(ArpuKey);
+        public static string ArpuNetworkKey() => nameof(ArpuNetworkKey);
         public static string AsfbsHZV() => nameof(AsfbsHZV);
         public static string B4spluC4() => nameof(B4spluC4);
         public static string BADRQlgH() => nameof(BADRQlgH);
@@ -354,6 +358,7 @@ namespace Keys
         public static string Sbty4ige() => nameof(Sbty4ige);
         public static string SessionMetricsEventName() => nameof(SessionMetricsEventName);
         public static string ShowRequestMessage() => nameof(ShowRequestMessage);
+        public static string ShownReachabilityFormat() => nameof(ShownReachabilityFormat) + " {0}"; // a composite format
         public static string SignupEventName() => nameof(SignupEventName);
         public static string SignupParamKey() => nameof(SignupParamKey);
         public static string SignupParamValue() => nameof(SignupParamValue);

@@ -70,6 +70,13 @@ namespace UnityEngine
             return true;
         }
 
+        /// <summary>Moves the real clock on, as if that much time had passed, and runs a frame.</summary>
+        public static void Skip(float seconds)
+        {
+            Time.Skipped += seconds;
+            RunFrame();
+        }
+
         /// <summary>Calls OnApplicationQuit on every live component, as Unity does when the player quits.</summary>
         public static void Quit()
         {

@@ -49,7 +49,9 @@ namespace UnityEngine
     {
         private static readonly Stopwatch clock = Stopwatch.StartNew();
 
-        public static float realtimeSinceStartup => (float)clock.Elapsed.TotalSeconds;
+        internal static double Skipped;
+
+        public static float realtimeSinceStartup => (float)(clock.Elapsed.TotalSeconds + Skipped);
     }
 
     public enum LogType

@@ -1,3 +1,9 @@
+using System.Collections.Generic;
+using System.Linq;
+using AppsFlyerSDK;
+using BigoAds.Scripts.Api;
+using BigoAds.Scripts.Api.Constant;
+using UnityEngine;
 using Xunit;
 
 namespace Telemetry.Tests
@@ -35,6 +41,152 @@ namespace Telemetry.Tests
             Assert.NotNull(loaded);
             AdsBridge.HideBanner("banner");
             Assert.False(banner.Shown);
+        }
+    }
+
+    public class MaxBannerTests
+    {
+        [Fact]
+        public void BannerShowsAtTheBottomAndFollowsItsCalls()
+        {
+            var banner = new MaxBannerAdController();
+            int loaded = 0;
+            banner.OnLoaded = () => loaded++;
+            banner.AttachAdUnit(new AdUnitConfig { nativeID = "max-banner" });
+            banner.ShowBannerAtTop(MaxSdkBase.BannerPosition.TopCenter);
+
+            var state = MaxSdkiOS.Banners["max-banner"];
+            Assert.Equal((MaxSdkBase.BannerPosition.BottomCenter, true), (state.Position, state.Shown));
+            Assert.NotEqual(0, loaded);
+            Assert.True(banner.IsBannerLoaded());
+            Assert.NotNull(banner.GetCreativeId());
+            banner.HideBannerAd();
+            Assert.False(state.Shown);
+            banner.SetBannerVisible(false);
+            Assert.False(state.AutoRefresh);
+            banner.SetBannerVisible(true);
+            Assert.True(state.AutoRefresh);
+            banner.ClearBannerCache();
+            Assert.False(MaxSdkiOS.Banners.ContainsKey("max-banner"));
+            Assert.False(banner.IsBannerLoaded());
+        }
+
+        [Fact]
+        public void BannerWithoutAnAdUnitIsNotCreated()
+        {
+            var banner = new MaxBannerAdController();
+            banner.AttachAdUnit(new AdUnitConfig { videoID = "video-only" });
+            var logs = TestHost.Logs(banner.ShowBannerAtDefault);
+            Assert.Contains(("MissingAdUnitMessage1", LogType.Error), logs);
+            Assert.Null(banner.GetCreativeId());
+        }
+    }
+
+    public class RewardedAdTests
+    {
+        public RewardedAdTests()
+        {
+            AppsFlyer.Reset();
+            AppsFlyerTracker.UpdateRemoteConfig(new Dictionary<string, object>());
+            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+            BigoBid.Notices.Clear();
+        }
+
+        private static RewardedAdController Loaded(double price)
+        {
+            BigoRewardedAd.Price = price;
+            var ad = new RewardedAdController();
+            ad.SetAdUnitConfig(new AdUnitConfig { videoID = "slot", maxDisplay = 1500 });
+            ad.InitializeAd();
+            ad.ReloadAd();
+            Assert.True(Engine.RunUntil(ad.IsAdLoaded));
+            return ad;
+        }
+
+        [Fact]
+        public void LoadedAdShowsRewardsAndCloses()
+        {
+            var ad = Loaded(2500);
+            var calls = new List<string>();
+            ad.PrepareShow("level-end", rewarded => calls.Add("rewarded " + rewarded), () => calls.Add("closed"));
+            Assert.True(Engine.RunUntil(() => calls.Count == 2));
+
+            Assert.Equal(new[] { "rewarded True", "closed" }, calls);
+            Assert.False(ad.IsAdLoaded());
+            Assert.Contains(AppsFlyer.Events, e => e.Name == "iMFv2lzH" && e.Values?.GetValueOrDefault("Xr2yIALO") == "level-end");
+            Assert.Contains(AppsFlyer.Events, e => e.Name == "cnb" && e.Values?.GetValueOrDefault("X0WMm80s") == "2.5");
+            Assert.Contains(AppsFlyer.AdRevenues, r => r.Revenue == 2.5);
+        }
+
+        [Fact]
+        public void ShowingWhenNotLoadedReportsFalse()
+        {
+            bool? result = null;
+            new RewardedAdController().ShowRewardedAd(rewarded => result = rewarded);
+            Assert.False(result);
+            Assert.Contains(AppsFlyer.Events, e => e.Values?.GetValueOrDefault("Fhvm67L9") == "cmh");
+        }
+
+        [Fact]
+        public void ClientBiddingGivesThePriceOnlyWhenLoadedAndOnline()
+        {
+            var ad = Loaded(2500);
+            Assert.Equal(2.5, ad.GetZeroBidRate());
+            ad.NotifyWinFixed(new BidResultArgs { nPLgmeDF = 2.5, byv = "other" });
+            ad.NotifyBidLostFloor(new BidResultArgs { T90nrhZw = 3.1, byu = "winner" });
+            Assert.Equal(new (bool, double, BGAdLossReason?)[] { (true, 2500, null), (false, 3100, BGAdLossReason.AdLossReasonCodeException) }, BigoBid.Notices);
+
+            Application.internetReachability = NetworkReachability.NotReachable;
+            Assert.Equal(0, ad.GetZeroBidRate());
+            Application.internetReachability = NetworkReachability.ReachableViaLocalAreaNetwork;
+            var notLoaded = new RewardedAdController();
+            notLoaded.SetAdUnitConfig(new AdUnitConfig { videoID = "slot" });
+            notLoaded.InitializeAd();
+            Assert.Equal(0, notLoaded.GetZeroBidRate());
+        }
+
+        [Fact]
+        public void LoadWithoutABidFallsBackToTheUnitPrice()
+        {
+            Assert.Equal(1.5, Loaded(0).GetZeroBidRate());
+        }
+    }
+
+    public class ArpuReportTests
+    {
+        private static IEnumerable<(string, string, string)> Sent()
+        {
+            return AppsFlyer.Events.Where(e => e.Values != null && e.Values.ContainsKey("ArpuKey"))
+                .Select(e => (e.Values["ArpuKey"], e.Values["ArpuCountryKey"], e.Values["ArpuNetworkKey"]));
+        }
+
+        [Fact]
+        public void PredictionForCountryAndNetworkIsSentEveryMinute()
+        {
+            AppsFlyer.Reset();
+            Application.isEditor = false;
+            AdPlacements.H_9BoZxX = "BR";
+            AppsFlyerTracker.Source = "Ads Net";
+            new AdRevenueReporter().RequestAdData();
+            Engine.Skip(61);
+            Assert.Empty(Sent());
+
+            var fallback = new NetworkRevenueInfo { country = "ivTczU0g", networkNameStr = "adsnet", arpu = 0.5f };
+            AdDataSource.ReceiveRevenueTable(new List<NetworkRevenueInfo>
+            {
+                new NetworkRevenueInfo { country = " br ", networkNameStr = "other", arpu = 2f },
+                new NetworkRevenueInfo { country = "BR", networkNameStr = "ADS NET", arpu = 1.25f },
+                fallback,
+            });
+            Engine.Skip(30);
+            Assert.Empty(Sent());
+            Engine.Skip(31);
+            AdPlacements.H_9BoZxX = "FR";
+            Engine.Skip(61);
+            fallback.arpu = 0f;
+            Engine.Skip(61);
+
+            Assert.Equal(new[] { ("1.25", "BR", "Ads Net"), ("0.5", "FR", "Ads Net") }, Sent());
         }
     }
 }

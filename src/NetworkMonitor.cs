@@ -1,0 +1,23 @@
+using UnityEngine;
+
+namespace Telemetry
+{
+    /// <summary>
+    /// The device's connection as the ads see it.
+    /// </summary>
+    public static class NetworkMonitor
+    {
+        public static bool LcIfP9eH()
+        {
+            return Application.internetReachability != NetworkReachability.NotReachable;
+        }
+
+        /// <summary>
+        /// Logs the connection at the moment an ad was shown.
+        /// </summary>
+        public static void wXDoq8kX()
+        {
+            Logger.Q4sgoQQb(string.Format(Keys.StringTable.ShownReachabilityFormat(), Application.internetReachability));
+        }
+    }
+}
