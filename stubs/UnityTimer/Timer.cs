@@ -14,6 +14,7 @@ namespace UnityTimer
         private readonly Action<float> onUpdate;
         private readonly bool isLooped;
         private float start = Time.realtimeSinceStartup;
+        private bool isDone;
 
         private Timer(float duration, Action onComplete, Action<float> onUpdate, bool isLooped)
         {
@@ -22,8 +23,6 @@ namespace UnityTimer
             this.onUpdate = onUpdate;
             this.isLooped = isLooped;
         }
-
-        public bool isDone { get; private set; }
 
         /// <summary>
         /// The stand-in has no time scale, so game time and real time are one clock, and it keeps no
