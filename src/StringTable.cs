@@ -379,7 +379,7 @@ namespace Keys
         public static string StoredRevenueAmountFormat() => "R"; // a numeric format
         public static string StoredRevenueAmountKey() => nameof(StoredRevenueAmountKey);
         public static string StoredRevenueEventName() => nameof(StoredRevenueEventName);
-        public static string StoredRevenueFormat() => "R"; // a numeric format
+        public static string StoredRevenueFormat() => "F17"; // a numeric format: fixed point, read back without an exponent
         public static string StoredRevenueKey() => nameof(StoredRevenueKey);
         public static string StoredRevenueLogFormat() => nameof(StoredRevenueLogFormat) + " {0}"; // a composite format
         public static string StoredRevenueParseFailedMessage() => nameof(StoredRevenueParseFailedMessage);

@@ -114,12 +114,20 @@ namespace Telemetry.Tests
             Assert.Equal(sent.ToString("R"), Sent("AccumulatedRevenueEventName")["RevenueAmountKey"]);
             Assert.Equal(1.2 - sent, double.Parse(PlayerPrefs.GetString("AccumulatedRevenueKey")), 9);
 
+            var logs = TestHost.Logs(() =>
+            {
+                AppsFlyerTracker.AccumulateStoredRevenue(0.00005);
+                AppsFlyerTracker.AccumulateStoredRevenue(0.00005);
+            });
+            Assert.DoesNotContain(("StoredRevenueParseFailedMessage", LogType.Warning), logs);
+            Assert.Equal(0.0001, double.Parse(PlayerPrefs.GetString("StoredRevenueKey")), 12);
+
             AppsFlyerTracker.AccumulateStoredRevenue(0.25);
             AppsFlyerTracker.AccumulateStoredRevenue(0.5);
-            Assert.Equal("0.75", PlayerPrefs.GetString("StoredRevenueKey"));
+            Assert.Equal(0.7501, double.Parse(PlayerPrefs.GetString("StoredRevenueKey")), 12);
             Assert.DoesNotContain(AppsFlyer.Events, e => e.Name == "StoredRevenueEventName");
             AppsFlyerTracker.AccumulateStoredRevenue(0.5);
-            Assert.Equal((Math.Floor(1.25 * 1921d) / 5888d).ToString("R"), Sent("StoredRevenueEventName")["StoredRevenueAmountKey"]);
+            Assert.Equal((Math.Floor(1.2501 * 1921d) / 5888d).ToString("R"), Sent("StoredRevenueEventName")["StoredRevenueAmountKey"]);
         }
 
         [Fact]
