@@ -188,6 +188,7 @@ namespace Telemetry
                                 t5dzkVll += size;
                                 nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
                             }
+                            fileStream.Flush();
                             if (cS0flVfI != null)
                                 cS0flVfI();
                         }
@@ -310,6 +311,7 @@ namespace Telemetry
                         t5dzkVll += size;
                         nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
                     }
+                    fileStream.Flush();
                     if (cS0flVfI != null)
                         cS0flVfI();
                 }

@@ -124,19 +124,17 @@ namespace Telemetry.Tests
             {
                 string whole = Path.Combine(folder, "whole.bin");
                 var done = new System.Threading.ManualResetEventSlim();
-                new WebDownloader().Download(Server + "/file.bin", whole, onComplete: done.Set);
+                byte[] read = null;
+                new WebDownloader().Download(Server + "/file.bin", whole, onComplete: () => { read = File.ReadAllBytes(whole); done.Set(); });
                 Assert.True(done.Wait(10000));
-                // The completion callback runs before the file is closed.
-                System.Threading.SpinWait.SpinUntil(() => new FileInfo(whole).Length == content.Length, 5000);
-                Assert.Equal(content, File.ReadAllBytes(whole));
+                Assert.Equal(content, read);
 
                 string part = Path.Combine(folder, "part.bin");
                 File.WriteAllBytes(part, content.Take(1200).ToArray());
                 done.Reset();
-                new WebDownloader().Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, onComplete: done.Set);
+                new WebDownloader().Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, onComplete: () => { read = File.ReadAllBytes(part); done.Set(); });
                 Assert.True(done.Wait(10000));
-                System.Threading.SpinWait.SpinUntil(() => new FileInfo(part).Length == content.Length, 5000);
-                Assert.Equal(content, File.ReadAllBytes(part));
+                Assert.Equal(content, read);
                 Assert.Equal("bytes=1200-", server.Requests.Last().Headers["Range"]);
 
                 string error = null;
