@@ -22,6 +22,7 @@ AppsFlyerTracker.ReportLevelReached(1);
 EventReporter.ReportScoreEvent("user", "session", "1.0", "example", "12,5", "a", "b", "c", "d");
 
 MessagingHelper.InitFirebaseForwardA();
+server.Answer(new Uri(AnalyticsClient.GetDefaultEndpoint()).AbsolutePath, 200, "{\"user\":{\"id\":\"1001\"}}");
 AnalyticsClient.EnsureStarted();
 AnalyticsClient.SendEventBatch("example-event");
 Engine.RunUntil(() => server.Requests.Count >= 3);
@@ -48,4 +49,4 @@ AdDataSource.ReceiveRevenueTable(new List<NetworkRevenueInfo> { new NetworkReven
 Engine.RunFrames(62);
 Engine.Skip(60f);
 Engine.Quit();
-Console.WriteLine($"Done: {server.Requests.Count} request(s) reached the server, {AppsFlyerSDK.AppsFlyer.Events.Count} event(s) the attribution SDK; banner shown: {MaxSdkiOS.Banners["example-banner"].Shown}, reward given: {rewardGiven}.");
+Console.WriteLine($"Done: {server.Requests.Count} request(s) reached the server, {AppsFlyerSDK.AppsFlyer.Events.Count} event(s) the attribution SDK; banner shown: {MaxSdkiOS.Banners["example-banner"].Shown}, reward given: {rewardGiven}, user id: {AnalyticsClient.ResolveStoredUserId()}.");
