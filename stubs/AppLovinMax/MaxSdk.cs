@@ -1,5 +1,6 @@
 // Stand-in for the AppLovin MAX ads SDK: keeps what it was given (settings, banners, loads and shows) where
-// the host or a test can read it, and raises the banner events a real SDK raises. No ads, no network.
+// the host or a test can read it, and raises the banner events a real SDK raises; the host can make a unit's
+// loads fail and raise what a player or the network causes. No ads, no network.
 using System;
 using System.Collections.Generic;
 
@@ -56,6 +57,11 @@ public static class MaxSdkCallbacks
         public static event Action<string, MaxSdkBase.AdInfo> OnAdRevenuePaidEvent;
 
         internal static void Loaded(string adUnitId, MaxSdkBase.AdInfo adInfo) => OnAdLoadedEvent?.Invoke(adUnitId, adInfo);
+        internal static void LoadFailed(string adUnitId, MaxSdkBase.ErrorInfo errorInfo) => OnAdLoadFailedEvent?.Invoke(adUnitId, errorInfo);
+        internal static void Clicked(string adUnitId, MaxSdkBase.AdInfo adInfo) => OnAdClickedEvent?.Invoke(adUnitId, adInfo);
+        internal static void Collapsed(string adUnitId, MaxSdkBase.AdInfo adInfo) => OnAdCollapsedEvent?.Invoke(adUnitId, adInfo);
+        internal static void Expanded(string adUnitId, MaxSdkBase.AdInfo adInfo) => OnAdExpandedEvent?.Invoke(adUnitId, adInfo);
+        internal static void RevenuePaid(string adUnitId, MaxSdkBase.AdInfo adInfo) => OnAdRevenuePaidEvent?.Invoke(adUnitId, adInfo);
     }
 }
 
@@ -76,6 +82,8 @@ public class MaxSdkiOS : MaxSdkBase
     public static bool HasUserConsent { get; private set; }
     public static bool VerboseLogging { get; private set; }
     public static readonly Dictionary<string, BannerState> Banners = new Dictionary<string, BannerState>();
+    /// <summary>Set by the host: every load of the unit fails with this error.</summary>
+    public static readonly Dictionary<string, ErrorInfo> LoadErrors = new Dictionary<string, ErrorInfo>();
     /// <summary>Ad units loaded and not yet shown, by kind ("interstitial", "rewarded", "appopen").</summary>
     public static readonly HashSet<(string Kind, string AdUnitId)> Ready = new HashSet<(string, string)>();
     public static readonly List<(string Kind, string AdUnitId)> Shown = new List<(string, string)>();
@@ -99,14 +107,39 @@ public class MaxSdkiOS : MaxSdkBase
             return;
         }
         banner.Loads++;
-        MaxSdkCallbacks.Banner.Loaded(adUnitIdentifier, new AdInfo { AdUnitIdentifier = adUnitIdentifier, AdFormat = "BANNER", CreativeIdentifier = "creative-" + ++creatives });
+        if (LoadErrors.TryGetValue(adUnitIdentifier, out var error))
+        {
+            MaxSdkCallbacks.Banner.LoadFailed(adUnitIdentifier, error);
+            return;
+        }
+        MaxSdkCallbacks.Banner.Loaded(adUnitIdentifier, BannerInfo(adUnitIdentifier, "creative-" + ++creatives));
     }
 
-    public static void ShowBanner(string adUnitIdentifier) => Banners[adUnitIdentifier].Shown = true;
-    public static void HideBanner(string adUnitIdentifier) => Banners[adUnitIdentifier].Shown = false;
+    /// <summary>A call for a unit the SDK does not hold is ignored, as the real SDK only logs it.</summary>
+    public static void ShowBanner(string adUnitIdentifier) => WithBanner(adUnitIdentifier, banner => banner.Shown = true);
+    public static void HideBanner(string adUnitIdentifier) => WithBanner(adUnitIdentifier, banner => banner.Shown = false);
     public static void DestroyBanner(string adUnitIdentifier) => Banners.Remove(adUnitIdentifier);
-    public static void StartBannerAutoRefresh(string adUnitIdentifier) => Banners[adUnitIdentifier].AutoRefresh = true;
-    public static void StopBannerAutoRefresh(string adUnitIdentifier) => Banners[adUnitIdentifier].AutoRefresh = false;
+    public static void StartBannerAutoRefresh(string adUnitIdentifier) => WithBanner(adUnitIdentifier, banner => banner.AutoRefresh = true);
+    public static void StopBannerAutoRefresh(string adUnitIdentifier) => WithBanner(adUnitIdentifier, banner => banner.AutoRefresh = false);
+
+    /// <summary>The host plays the player and the network on a unit's banner: a click, an expand, a collapse, a paid impression.</summary>
+    public static void ClickBanner(string adUnitIdentifier) => WithBanner(adUnitIdentifier, _ => MaxSdkCallbacks.Banner.Clicked(adUnitIdentifier, BannerInfo(adUnitIdentifier)));
+    public static void ExpandBanner(string adUnitIdentifier) => WithBanner(adUnitIdentifier, _ => MaxSdkCallbacks.Banner.Expanded(adUnitIdentifier, BannerInfo(adUnitIdentifier)));
+    public static void CollapseBanner(string adUnitIdentifier) => WithBanner(adUnitIdentifier, _ => MaxSdkCallbacks.Banner.Collapsed(adUnitIdentifier, BannerInfo(adUnitIdentifier)));
+    public static void PayBannerRevenue(string adUnitIdentifier, double revenue) => WithBanner(adUnitIdentifier, _ => MaxSdkCallbacks.Banner.RevenuePaid(adUnitIdentifier, BannerInfo(adUnitIdentifier, null, revenue)));
+
+    private static void WithBanner(string adUnitIdentifier, Action<BannerState> action)
+    {
+        if (Banners.TryGetValue(adUnitIdentifier, out var banner))
+        {
+            action(banner);
+        }
+    }
+
+    private static AdInfo BannerInfo(string adUnitIdentifier, string creativeIdentifier = null, double revenue = 0)
+    {
+        return new AdInfo { AdUnitIdentifier = adUnitIdentifier, AdFormat = "BANNER", CreativeIdentifier = creativeIdentifier, Revenue = revenue };
+    }
 
     public static void LoadInterstitial(string adUnitIdentifier) => Ready.Add(("interstitial", adUnitIdentifier));
     public static bool IsInterstitialReady(string adUnitIdentifier) => Ready.Contains(("interstitial", adUnitIdentifier));

@@ -1,5 +1,6 @@
 // Stand-in for the Bigo Ads SDK's rewarded ad: a load fills on the next frame, with a bid when the host
-// has set a price; a show plays the ad to its end over the next frames (shown, reward, dismissed).
+// has set a price, or fails there when the host has set a load error; a show plays the ad to its end over
+// the next frames (shown, reward, dismissed), and the host can click the ad on screen.
 // Win and loss notices are kept where the host or a test can read them. No ads, no network.
 using System;
 using System.Collections;
@@ -49,6 +50,11 @@ namespace BigoAds.Scripts.Api
         /// <summary>What the network bids on the next loads; 0 loads the ad without a bid.</summary>
         public static double Price;
 
+        /// <summary>Set by the host: the next loads fail (no fill) with this code and message.</summary>
+        public static (int Code, string Message)? LoadError;
+
+        private static BigoRewardedAd playing;
+
         private BigoBid bid;
         private bool loaded;
 
@@ -73,6 +79,9 @@ namespace BigoAds.Scripts.Api
 
         public BigoBid GetBid() => bid;
 
+        /// <summary>The host plays the player: a click on the ad on screen, if one is.</summary>
+        public static void Click() => playing?.OnAdClicked?.Invoke();
+
         public void Show()
         {
             if (!loaded)
@@ -93,6 +102,11 @@ namespace BigoAds.Scripts.Api
         private IEnumerator Fill()
         {
             yield return null;
+            if (LoadError is { } error)
+            {
+                OnLoadFailed?.Invoke(error.Code, error.Message);
+                yield break;
+            }
             bid = Price > 0 ? new BigoBid(Price) : null;
             loaded = true;
             OnLoad?.Invoke();
@@ -101,9 +115,11 @@ namespace BigoAds.Scripts.Api
         private IEnumerator Play()
         {
             yield return null;
+            playing = this;
             OnAdShowed?.Invoke();
             yield return null;
             OnUserEarnedReward?.Invoke();
+            playing = null;
             OnAdDismissed?.Invoke();
         }
     }

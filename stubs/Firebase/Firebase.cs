@@ -1,5 +1,6 @@
-// Stand-in for Firebase (app, Crashlytics, Cloud Messaging): the dependency check answers available, and
-// the host delivers push tokens and messages, which raise the events a real SDK raises. No network.
+// Stand-in for Firebase (app, Crashlytics, Cloud Messaging): the dependency check answers the status the host
+// set, available unless it set another, and the host delivers push tokens and messages, which raise the
+// events a real SDK raises. No network.
 using System;
 using System.Threading.Tasks;
 
@@ -15,9 +16,12 @@ namespace Firebase
     {
         public static FirebaseApp DefaultInstance { get; } = new FirebaseApp();
 
+        /// <summary>Set by the host: what the dependency check answers.</summary>
+        public static DependencyStatus Status { get; set; } = DependencyStatus.Available;
+
         public static Task<DependencyStatus> CheckAndFixDependenciesAsync()
         {
-            return Task.FromResult(DependencyStatus.Available);
+            return Task.FromResult(Status);
         }
     }
 }

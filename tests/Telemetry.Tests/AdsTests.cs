@@ -69,6 +69,23 @@ namespace Telemetry.Tests
             banner.ClearBannerCache();
             Assert.False(MaxSdkiOS.Banners.ContainsKey("max-banner"));
             Assert.False(banner.IsBannerLoaded());
+            banner.HideBannerAd();
+        }
+
+        [Fact]
+        public void BannerWhoseLoadFailsReportsNotLoaded()
+        {
+            var banner = new MaxBannerAdController();
+            int failed = 0;
+            banner.OnLoadFailed = () => failed++;
+            banner.AttachAdUnit(new AdUnitConfig { nativeID = "failing-banner" });
+            banner.ShowBannerAtDefault();
+            Assert.True(banner.IsBannerLoaded());
+
+            MaxSdkiOS.LoadErrors["failing-banner"] = new MaxSdkBase.ErrorInfo { Code = 204, Message = "no fill" };
+            banner.ShowBannerAtDefault();
+            Assert.False(banner.IsBannerLoaded());
+            Assert.NotEqual(0, failed);
         }
 
         [Fact]
@@ -143,6 +160,31 @@ namespace Telemetry.Tests
             notLoaded.SetAdUnitConfig(new AdUnitConfig { videoID = "slot" });
             notLoaded.InitializeAd();
             Assert.Equal(0, notLoaded.GetZeroBidRate());
+        }
+
+        [Fact]
+        public void FailedLoadClearsLoadingAndReportsTheError()
+        {
+            BigoRewardedAd.LoadError = (1001, "no fill");
+            try
+            {
+                var ad = new RewardedAdController();
+                int failed = 0;
+                ad.OnLoadFailed = () => failed++;
+                ad.SetAdUnitConfig(new AdUnitConfig { videoID = "slot" });
+                ad.InitializeAd();
+                ad.ReloadAd();
+                Assert.True(ad.GetAdData().YXtUNsiC);
+                Assert.True(Engine.RunUntil(() => failed == 1));
+
+                Assert.False(ad.GetAdData().YXtUNsiC);
+                Assert.False(ad.IsAdLoaded());
+                Assert.Contains(AppsFlyer.Events, e => e.Name == "nGD9u6Ev" && e.Values?.GetValueOrDefault("toJ8PgNX") == "cpc 1001 no fill");
+            }
+            finally
+            {
+                BigoRewardedAd.LoadError = null;
+            }
         }
 
         [Fact]

@@ -184,10 +184,21 @@ namespace Telemetry.Tests
         }
 
         [Fact]
-        public void FirebaseStartsAndTokensAndMessagesAreLogged()
+        public void FirebaseStartsOnlyWhenAvailableAndThenLogsTokensAndMessages()
         {
-            MessagingHelper.InitFirebaseForwardA();
+            Firebase.FirebaseApp.Status = Firebase.DependencyStatus.UnavailableOther;
             var logs = TestHost.Logs(() =>
+            {
+                MessagingHelper.InitFirebaseForwardA();
+                System.Threading.Thread.Sleep(200);
+                Firebase.Messaging.FirebaseMessaging.DeliverToken("early");
+            });
+            Assert.Contains(("cij UnavailableOther", LogType.Error), logs);
+            Assert.DoesNotContain(logs, log => log.Message.Contains("early"));
+
+            Firebase.FirebaseApp.Status = Firebase.DependencyStatus.Available;
+            MessagingHelper.InitFirebaseForwardA();
+            logs = TestHost.Logs(() =>
             {
                 Assert.True(Engine.RunUntil(() => Firebase.Crashlytics.Crashlytics.ReportUncaughtExceptionsAsFatal));
                 System.Threading.Thread.Sleep(100);
