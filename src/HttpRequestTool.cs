@@ -146,8 +146,8 @@ namespace Telemetry
 
         /// <summary>
         /// Unknown or finished ids are ignored. The aborted request's coroutine still runs: it sees
-        /// op.isDone, removes the id again, and then either retries or reports a failure through
-        /// the callbacks.
+        /// op.isDone, finds the id already removed, and reports a failure through the callbacks
+        /// without a retry.
         /// </summary>
         public void AbortRequest1(string requestId)
         {
@@ -232,7 +232,11 @@ namespace Telemetry
                         }
                         yield return null;
                     }
-                    lock (activeRequests) activeRequests.Remove(id);
+                    // AbortRequest1 has already removed the id of an attempt it aborted, so that
+                    // attempt ends the loop as a failure instead of being retried.
+                    bool aborted;
+                    lock (activeRequests) aborted = !activeRequests.Remove(id);
+                    if (aborted) break;
                     // Leaving here skips the callbacks and OnRequestFinished, so the active slot
                     // would stay taken. The token is always CancellationToken.None, so this branch
                     // never runs.

@@ -6,6 +6,17 @@ namespace Telemetry
 {
     public class TrustAllCertificateHandler : CertificateHandler
     {
+        private readonly string hostName;
+
+        /// <summary>
+        /// hostName is the host of the request this handler is set on. A certificate that is not
+        /// issued for it is refused, however well its chain is trusted.
+        /// </summary>
+        public TrustAllCertificateHandler(string hostName)
+        {
+            this.hostName = hostName;
+        }
+
         protected override bool ValidateCertificate(byte[] certificateData)
         {
             // Missing or empty data is refused before any parsing.
@@ -22,9 +33,10 @@ namespace Telemetry
                 using (var chain = new X509Chain())
                 {
                     chain.ChainPolicy.RevocationMode = X509RevocationMode.NoCheck;
-                    // Build returns false when no chain to a trusted root can be formed, and that
-                    // refuses the connection.
-                    return chain.Build(certificate);
+                    // Build returns false when no chain to a trusted root can be formed, and a
+                    // certificate for another host fails the name match; either refuses the
+                    // connection.
+                    return chain.Build(certificate) && certificate.MatchesHostname(hostName);
                 }
             }
             catch (Exception)

@@ -30,6 +30,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 // Timeouts, DNS failures and refused connections also land here, all logged at the
                 // same level.
                 Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
@@ -49,6 +50,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
@@ -67,6 +69,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 Logger.car(Keys.StringTable.dgt() + ex.Message);
             }
         }
@@ -84,6 +87,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
@@ -103,6 +107,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 Logger.car(Keys.StringTable.dgu() + ex.Message);
             }
         }
@@ -120,6 +125,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
@@ -137,6 +143,7 @@ namespace Telemetry
             }
             catch (WebException ex)
             {
+                ex.Response?.Dispose();
                 Logger.car(Keys.StringTable.dgu() + ex.Message);
             }
         }

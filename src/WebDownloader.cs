@@ -41,7 +41,7 @@ namespace Telemetry
                 request.KeepAlive=true;
                 request.Headers.Add(Keys.StringTable.lZBbAElh(), Keys.StringTable.wEqvMkvW());
 
-                var responseGet = (HttpWebResponse)request.GetResponse();
+                using var responseGet = (HttpWebResponse)request.GetResponse();
                 var result = new StreamReader(responseGet.GetResponseStream()).ReadToEnd();
                 scode = (int)responseGet.StatusCode;
                 Debug.Log(Keys.StringTable._qrGg2Vh() + result);
@@ -49,6 +49,7 @@ namespace Telemetry
             }
             catch (Exception ex)
             {
+                (ex as WebException)?.Response?.Dispose();
                 msg = ex.Message;
             }
             // Only a caught exception fills msg, so an empty msg means the request completed. In
@@ -86,10 +87,16 @@ namespace Telemetry
         /// <summary>
         /// Release order is responseStream, response, request, fileStream and then downloadThread.
         /// The file is flushed before closing so buffered chunks reach the disk. Each field is
-        /// nulled so a second call does nothing.
+        /// nulled so a second call does nothing. Called from another thread while a resume runs,
+        /// it only sets the stop flag, and the download thread releases all of them itself.
         /// </summary>
         public override void Close2()
         {
+            if (downloadThread != null && downloadThread != Thread.CurrentThread)
+            {
+                L7haSfmx = true;
+                return;
+            }
             if (responseStream != null)
             {
                 responseStream.Close();
@@ -137,7 +144,7 @@ namespace Telemetry
                 request.Method = Keys.StringTable.vPdYruha();
                 request.Timeout = oqUOVbOh;
                 // This first request only reads the full ContentLength and status. Its body is
-                // never read; the ranged request below replaces it.
+                // never read; the response is closed before the ranged request below replaces it.
                 response = request.GetResponse() as HttpWebResponse;
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
@@ -158,6 +165,7 @@ namespace Telemetry
                         // appending. Otherwise the ranged body would overwrite the start of the
                         // file.
                         fileStream.Seek(t5dzkVll, SeekOrigin.Begin);
+                        response.Close();
                         request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
                         request.Method = oh8gRAog;
                         request.Timeout = oqUOVbOh;
@@ -166,9 +174,15 @@ namespace Telemetry
                         // start valid only for files under 2 GB.
                         request.AddRange((int)t5dzkVll);
                         response = request.GetResponse() as HttpWebResponse;
-                        // Both 200 and 206 are accepted. A 206 carries just the requested tail.
+                        // Both 200 and 206 are accepted. A 206 carries just the requested tail; a
+                        // 200 carries the whole body, which replaces the bytes already on disk.
                         if (response.StatusCode == HttpStatusCode.OK || response.StatusCode == HttpStatusCode.PartialContent)
                         {
+                            if (response.StatusCode == HttpStatusCode.OK)
+                            {
+                                fileStream.SetLength(0);
+                                t5dzkVll = 0;
+                            }
                             responseStream = response.GetResponseStream();
                             byte[] bytes = new byte[2048];
                             int size = 0;
@@ -260,7 +274,7 @@ namespace Telemetry
                 using (Stream stream = request.GetRequestStream())
                     stream.Write(bytes, 0, bytes.Length);
 
-                var responsePost = (HttpWebResponse)request.GetResponse();
+                using var responsePost = (HttpWebResponse)request.GetResponse();
                 var result = new StreamReader(responsePost.GetResponseStream()).ReadToEnd();
                 scode = (int)responsePost.StatusCode;
                 Debug.Log(Keys.StringTable.des() + result);
@@ -268,6 +282,7 @@ namespace Telemetry
             }
             catch (Exception ex)
             {
+                (ex as WebException)?.Response?.Dispose();
                 msg = ex.Message;
             }
             if (msg != String.Empty)

@@ -5,6 +5,7 @@ using System.Linq;
 using System.Security.Cryptography;
 using System.Security.Cryptography.X509Certificates;
 using System.Text;
+using System.Threading;
 using Newtonsoft.Json.Linq;
 using UnityEngine;
 using Xunit;
@@ -99,12 +100,20 @@ namespace Telemetry.Tests
             Assert.Equal(("POST", "{\"a\":1}"), (server.Requests.Single(r => r.Path == "/post").Method, server.Requests.Single(r => r.Path == "/post").Body));
             Assert.Single(server.Requests, r => r.Path == "/bad");
 
+            var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
+            silent.Start();
+            string id = tool.SendTextRequest1("http://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/", onComplete: (ok, text) => results.Add((ok, text)), timeout: 30);
+            tool.AbortRequest1(id);
+            Assert.True(Engine.RunUntil(() => results.Count == 5, 3));
+            Assert.Equal((false, ""), results[4]);
+            silent.Stop();
+
             tool.MaxConcurrentRequests = 0;
             tool.SendTextRequest1(Server + "/queued", onComplete: (ok, text) => results.Add((ok, text)));
             tool.ClearPendingQueue1();
             tool.MaxConcurrentRequests = 6;
             Engine.RunFrames(5);
-            Assert.Equal(4, results.Count);
+            Assert.Equal(5, results.Count);
         }
     }
 
@@ -136,6 +145,24 @@ namespace Telemetry.Tests
                 Assert.True(done.Wait(10000));
                 Assert.Equal(content, read);
                 Assert.Equal("bytes=1200-", server.Requests.Last().Headers["Range"]);
+
+                server.Answer("/whole.txt", 200, "0123456789");
+                File.WriteAllText(part, "0123");
+                done.Reset();
+                new WebDownloader().Download(Server + "/whole.txt", part, DownloadMode.g60ZSUDg, onComplete: () => { read = File.ReadAllBytes(part); done.Set(); });
+                Assert.True(done.Wait(10000));
+                Assert.Equal("0123456789", Encoding.ASCII.GetString(read));
+
+                string stopError = null;
+                bool stopCompleted = false;
+                File.WriteAllBytes(part, content.Take(1200).ToArray());
+                var stopped = new WebDownloader();
+                done.Reset();
+                stopped.Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, handler: () => System.Threading.Tasks.Task.Run(stopped.Close2).Wait(),
+                    onError: e => stopError = e, onComplete: () => stopCompleted = true);
+                Assert.True(SpinWait.SpinUntil(() => server.Requests.Last().Headers.ContainsKey("Range"), 10000));
+                System.Threading.Thread.Sleep(200);
+                Assert.Equal((null, false, 1200L), (stopError, stopCompleted, new FileInfo(part).Length));
 
                 string error = null;
                 done.Reset();
@@ -211,22 +238,43 @@ namespace Telemetry.Tests
 
         private sealed class Handler : TrustAllCertificateHandler
         {
+            public Handler(string hostName) : base(hostName)
+            {
+            }
+
             public bool Check(byte[] data) => ValidateCertificate(data);
         }
 
         [Fact]
-        public void OnlyCertificatesTheSystemTrustsAreAccepted()
+        public void OnlyTrustedCertificatesForTheHostAreAccepted()
         {
-            using var store = new X509Store(StoreName.Root, StoreLocation.LocalMachine);
-            store.Open(OpenFlags.ReadOnly);
-            var trusted = store.Certificates.First(c => c.NotAfter > DateTime.Now.AddYears(1));
+            using var caKey = RSA.Create(2048);
+            var caRequest = new CertificateRequest("CN=Test CA", caKey, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            caRequest.CertificateExtensions.Add(new X509BasicConstraintsExtension(true, false, 0, true));
+            using var ca = caRequest.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(2));
             using var key = RSA.Create(2048);
-            var request = new CertificateRequest("CN=self", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var request = new CertificateRequest("CN=game.test", key, HashAlgorithmName.SHA256, RSASignaturePadding.Pkcs1);
+            var names = new SubjectAlternativeNameBuilder();
+            names.AddDnsName("game.test");
+            request.CertificateExtensions.Add(names.Build());
+            using var issued = request.Create(ca, DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1), new byte[] { 1, 2, 3, 4 });
             using var self = request.CreateSelfSigned(DateTimeOffset.Now.AddDays(-1), DateTimeOffset.Now.AddDays(1));
 
-            Assert.True(new Handler().Check(trusted.RawData));
-            Assert.False(new Handler().Check(self.RawData));
-            Assert.False(new Handler().Check(null));
+            using var store = new X509Store(StoreName.Root, StoreLocation.CurrentUser);
+            store.Open(OpenFlags.ReadWrite);
+            using var root = X509CertificateLoader.LoadCertificate(ca.RawData);
+            store.Add(root);
+            try
+            {
+                Assert.True(new Handler("game.test").Check(issued.RawData));
+                Assert.False(new Handler("other.test").Check(issued.RawData));
+                Assert.False(new Handler("game.test").Check(self.RawData));
+                Assert.False(new Handler("game.test").Check(null));
+            }
+            finally
+            {
+                store.Remove(root);
+            }
         }
     }
 }
