@@ -318,13 +318,12 @@ namespace Telemetry
 		}
 
 		/// <summary>
-		/// Takes no argument and always passes true, so this and every other SetHasUserConsent
-		/// method can only grant consent. No entry point in this class passes false, so a withdrawn
-		/// consent cannot be sent to the SDK through it.
+		/// Passes the player's choice as given, so this and every other SetHasUserConsent method
+		/// can grant consent and can also send a declined or withdrawn one to the SDK.
 		/// </summary>
-		public static void SetHasUserConsent4()
+		public static void SetHasUserConsent4(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		public static void LoadRewardedAd15(string adUnitId)
@@ -352,18 +351,17 @@ namespace Telemetry
 			MaxSdkiOS.LoadInterstitial(adUnitId);
 		}
 
-		public static void SetHasUserConsent6()
+		public static void SetHasUserConsent6(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		/// <summary>
-		/// Same as the other SetHasUserConsent methods: consent is always reported as given,
-		/// whatever the player chose.
+		/// Same as the other SetHasUserConsent methods: consent is reported as the player chose.
 		/// </summary>
-		public static void SetHasUserConsent()
+		public static void SetHasUserConsent(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		/// <summary>
@@ -410,9 +408,9 @@ namespace Telemetry
 			MaxSdkiOS.StartBannerAutoRefresh(adUnitId);
 		}
 
-		public static void SetHasUserConsent2()
+		public static void SetHasUserConsent2(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		public static void ShowBanner(string adUnitId)
@@ -736,9 +734,9 @@ namespace Telemetry
 			return MaxSdkiOS.IsRewardedAdReady(adUnitId);
 		}
 
-		public static void SetHasUserConsent3()
+		public static void SetHasUserConsent3(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		public static void StartBannerAutoRefresh4(string adUnitId)
@@ -906,9 +904,9 @@ namespace Telemetry
 			MaxSdkiOS.CreateBanner(adUnitId, bannerPosition);
 		}
 
-		public static void SetHasUserConsent5()
+		public static void SetHasUserConsent5(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		public static void LoadRewardedAd9(string adUnitId)
@@ -981,9 +979,9 @@ namespace Telemetry
 			MaxSdkiOS.ShowBanner(adUnitId);
 		}
 
-		public static void SetHasUserConsent7()
+		public static void SetHasUserConsent7(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		public static void StopBannerAutoRefresh18(string adUnitId)
@@ -1016,9 +1014,9 @@ namespace Telemetry
 			MaxSdkiOS.HideBanner(adUnitId);
 		}
 
-		public static void SetHasUserConsent8()
+		public static void SetHasUserConsent8(bool hasUserConsent)
 		{
-			MaxSdkiOS.SetHasUserConsent(true);
+			MaxSdkiOS.SetHasUserConsent(hasUserConsent);
 		}
 
 		public static void StopBannerAutoRefresh19(string adUnitId)

@@ -17,6 +17,7 @@ namespace Telemetry {
         private AdUnitConfig adUnit;
         private bool isLoaded;
         private bool isCreated;
+        private bool isVisible;
 
         private String creativeId;
 
@@ -52,14 +53,13 @@ namespace Telemetry {
 
         /// <summary>
         /// Every show method below follows the same path. If the banner has not been created, it
-        /// checks the ad unit, creates and loads the banner, and takes a new creative id. Then it
-        /// always calls show. The position argument only reaches the log line. Creation always
-        /// anchors the banner at BottomCenter.
+        /// checks the ad unit, creates the banner at the given position, loads it, and takes a new
+        /// creative id. Then it always calls show. A banner already created keeps its position.
         /// </summary>
         public void ApplyBannerPosition(MaxSdkBase.BannerPosition position)
         {
-            // isCreated is never set within this class, so this branch runs on every call. Each
-            // call creates and loads the banner again and replaces creativeId.
+            // isCreated is set once the banner is created and cleared when it is destroyed, so only
+            // the first show, and the first after a destroy, creates and loads it.
             if (!isCreated)
             {
                 // A null config or an empty AdUnitId stops the call here with an error log.
@@ -72,17 +72,19 @@ namespace Telemetry {
 
                 // The banner is created before the load request, because the load targets the
                 // banner registered under this same id.
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 // A fresh creative id is drawn on each create pass. The creative id getters return
                 // this value, or null before the first successful show.
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             // Show runs even while the load is still pending. isLoaded is not checked, so the
             // banner may appear before any content arrives.
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat1(), position));
         }
 
@@ -97,6 +99,11 @@ namespace Telemetry {
         /// </summary>
         void HandleAdLoaded(string adUnitId, MaxSdkBase.AdInfo adInfo)
         {
+            if (adUnitId != adUnit.AdUnitId)
+            {
+                return;
+            }
+
             // Every loaded-state getter in this class reads this flag. Only this handler sets it
             // to true. The failure handler and the destroy methods clear it.
             isLoaded = true;
@@ -107,8 +114,8 @@ namespace Telemetry {
                 OnLoaded();
             }
 
-            // adUnitId comes from the SDK event, not from the attached config. This handler does
-            // not filter by unit, so it also fires for other banners on the same global SDK event.
+            // adUnitId comes from the SDK event. Events for other banners on the same global SDK
+            // event are ignored above; the failure, click, collapse and expand handlers do the same.
             Logger.Log(Keys.StringTable.AdLoadedMessage() + adUnitId + Keys.StringTable.AdInfoSeparator() + adInfo);
         }
 
@@ -127,6 +134,7 @@ namespace Telemetry {
             // Hiding keeps the native banner and its loaded state, so a later show can reuse it
             // without waiting for a new load.
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage1() + adUnit.AdUnitId);
         }
 
@@ -146,8 +154,8 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// All the loaded, ready, active, visible and available queries return the same flag. They
-        /// report load state, not whether the banner is currently shown on screen.
+        /// All the loaded, ready, active and available queries return the same flag. They report
+        /// load state; only the visible query also asks whether the banner is shown on screen.
         /// </summary>
         public bool IsBannerLoaded()
         {
@@ -170,9 +178,15 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage1() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            // Subscriptions are added with +=, and no method in this class removes them. Calling
-            // this method, or any of its twins, more than once adds each handler again. After two
-            // calls, every SDK event raises OnLoaded, OnClicked and the other listeners twice.
+            // Each handler is removed before it is added, so calling this method, or any of its
+            // twins, again does not subscribe it twice, and every SDK event raises each listener
+            // once.
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -184,7 +198,8 @@ namespace Telemetry {
 
         /// <summary>
         /// These parameterless show methods all call ApplyBannerPosition with BottomCenter. They
-        /// share its rules: an attached unit is required, and every call creates, loads and shows.
+        /// share its rules: an attached unit is required, the first call creates and loads, and
+        /// every call shows.
         /// </summary>
         public void ShowBannerAtDefault()
         {
@@ -203,6 +218,7 @@ namespace Telemetry {
         public void PauseBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage2() + adUnit.AdUnitId);
         }
 
@@ -212,11 +228,12 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// This method hides the banner, the same as the pause methods. isLoaded stays unchanged.
+        /// This method shows the banner again after a pause. isLoaded stays unchanged.
         /// </summary>
         public void ResumeBannerAd()
         {
-            AdsBridge.HideBanner5(adUnit.AdUnitId);
+            AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(Keys.StringTable.BannerHiddenMessage3() + adUnit.AdUnitId);
         }
 
@@ -226,13 +243,15 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// This method controls only the SDK auto-refresh for the attached unit. It does not show
-        /// or hide the banner.
+        /// This method shows or hides the banner of the attached unit, and starts or stops its SDK
+        /// auto-refresh with it.
         /// </summary>
         public void SetBannerVisible(bool enabled)
         {
             if (enabled)
             {
+                AdsBridge.ShowBanner5(adUnit.AdUnitId);
+                isVisible = true;
                 // With auto-refresh on, the SDK may reload the banner on its own. Each reload
                 // raises the load or load-failure event again, which updates isLoaded and notifies
                 // listeners.
@@ -240,6 +259,8 @@ namespace Telemetry {
             }
             else
             {
+                AdsBridge.HideBanner5(adUnit.AdUnitId);
+                isVisible = false;
                 AdsBridge.StopBannerAutoRefresh17(adUnit.AdUnitId);
             }
         }
@@ -252,6 +273,7 @@ namespace Telemetry {
         public void PauseBannerDisplay()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage2() + adUnit.AdUnitId);
         }
 
@@ -271,14 +293,20 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// This is the same as AttachAdUnit apart from the log message. It adds another full set of
-        /// event subscriptions on each call.
+        /// This is the same as AttachAdUnit apart from the log message. A second call replaces the
+        /// event subscriptions instead of adding another set.
         /// </summary>
         public void BindAdUnit(AdUnitConfig adUnitConfig)
         {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -303,8 +331,7 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// The method name does not change the placement. Like the other show methods, it creates
-        /// the banner at BottomCenter and uses position only in the log.
+        /// Like the other show methods, it creates the banner at the given position.
         /// </summary>
         public void ShowBannerAtTop(MaxSdkBase.BannerPosition position)
         {
@@ -316,13 +343,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat2(), position));
         }
 
@@ -350,13 +379,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat3(), position));
         }
 
@@ -370,13 +401,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat2(), position));
         }
 
@@ -415,13 +448,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat1(), position));
         }
 
@@ -461,6 +496,11 @@ namespace Telemetry {
         /// </summary>
         void HandleAdCollapsed(string adUnitId, MaxSdkBase.AdInfo adInfo)
         {
+            if (adUnitId != adUnit.AdUnitId)
+            {
+                return;
+            }
+
             if (OnCollapsed != null)
             {
                 OnCollapsed();
@@ -470,14 +510,20 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// This is another subscription entry point with the same effect as AttachAdUnit. Use only
-        /// one of them per instance to avoid duplicate callbacks.
+        /// This is another subscription entry point with the same effect as AttachAdUnit. Calling
+        /// more than one of them on an instance still subscribes each handler once.
         /// </summary>
         public void BindBannerAdUnit(AdUnitConfig adUnitConfig)
         {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage3() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -491,6 +537,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage4() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -509,6 +561,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage1() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -522,6 +580,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -538,6 +602,7 @@ namespace Telemetry {
         public void SuspendBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage1() + adUnit.AdUnitId);
         }
 
@@ -554,6 +619,7 @@ namespace Telemetry {
         public void StopBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage2() + adUnit.AdUnitId);
         }
 
@@ -588,6 +654,11 @@ namespace Telemetry {
         /// </summary>
         void HandleAdLoadFailed(string adUnitId, MaxSdkBase.ErrorInfo errorInfo)
         {
+            if (adUnitId != adUnit.AdUnitId)
+            {
+                return;
+            }
+
             // This clears the loaded flag even if an earlier load succeeded. A failed auto-refresh
             // therefore makes the controller report not loaded while the old creative may still be
             // on screen.
@@ -610,6 +681,8 @@ namespace Telemetry {
             // The SDK call comes before the flag reset. If the bridge throws, isLoaded stays true.
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage1() + adUnit.AdUnitId);
         }
 
@@ -631,12 +704,13 @@ namespace Telemetry {
         public void CloseBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage4() + adUnit.AdUnitId);
         }
 
         /// <summary>
-        /// The placement suffix in the name has no effect. The banner is created at BottomCenter,
-        /// and position only appears in the log.
+        /// The placement suffix in the name has no effect. The banner is created at the given
+        /// position.
         /// </summary>
         public void ShowBannerLeft(MaxSdkBase.BannerPosition position)
         {
@@ -648,13 +722,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat4(), position));
         }
 
@@ -666,6 +742,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage2() + adUnit.AdUnitId);
         }
 
@@ -673,6 +751,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage2() + adUnit.AdUnitId);
         }
 
@@ -685,6 +765,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage3() + adUnit.AdUnitId);
         }
 
@@ -692,6 +774,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage3() + adUnit.AdUnitId);
         }
 
@@ -703,6 +787,7 @@ namespace Telemetry {
         public void FreezeBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage3() + adUnit.AdUnitId);
         }
 
@@ -716,19 +801,22 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat2(), position));
         }
 
         public void HoldBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage2() + adUnit.AdUnitId);
         }
 
@@ -747,6 +835,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -776,11 +870,16 @@ namespace Telemetry {
         }
 
         /// <summary>
-        /// This is the SDK callback for a click. OnClicked may be null. If the handlers were
-        /// subscribed more than once, it fires once per subscription.
+        /// This is the SDK callback for a click. OnClicked may be null. The handlers are subscribed
+        /// once however often a unit is attached, so it fires once per click.
         /// </summary>
         void HandleAdClicked(string adUnitId, MaxSdkBase.AdInfo adInfo)
         {
+            if (adUnitId != adUnit.AdUnitId)
+            {
+                return;
+            }
+
             if (OnClicked != null)
             {
                 OnClicked();
@@ -796,12 +895,13 @@ namespace Telemetry {
 
         public AdSessionData CreateShowCommand()
         {
-            return new AdSessionData(Keys.StringTable.CloseCommandName());
+            return new AdSessionData(Keys.StringTable.ShowCommandName());
         }
 
         public void SleepBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage1() + adUnit.AdUnitId);
         }
 
@@ -809,6 +909,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage3() + adUnit.AdUnitId);
         }
 
@@ -821,6 +923,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage3() + adUnit.AdUnitId);
         }
 
@@ -828,6 +932,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage2() + adUnit.AdUnitId);
         }
 
@@ -840,6 +946,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage1() + adUnit.AdUnitId);
         }
 
@@ -847,6 +955,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage3() + adUnit.AdUnitId);
         }
 
@@ -887,7 +997,7 @@ namespace Telemetry {
 
         /// <summary>
         /// This method follows the same create, load and show sequence as ApplyBannerPosition. The
-        /// banner is placed at BottomCenter whatever the name or argument says.
+        /// banner is placed at the position argument, whatever the name says.
         /// </summary>
         public void ShowBannerCentered(MaxSdkBase.BannerPosition position)
         {
@@ -899,13 +1009,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat4(), position));
         }
 
@@ -914,6 +1026,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage1() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -929,7 +1047,7 @@ namespace Telemetry {
 
         public bool IsBannerVisible()
         {
-            return isLoaded;
+            return isLoaded && isVisible;
         }
 
         public void LinkAdUnit(AdUnitConfig adUnitConfig)
@@ -937,6 +1055,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage4() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -949,6 +1073,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage2() + adUnit.AdUnitId);
         }
 
@@ -972,13 +1098,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat5(), position));
         }
 
@@ -1002,13 +1130,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat3(), position));
         }
 
@@ -1026,6 +1156,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage2() + adUnit.AdUnitId);
         }
 
@@ -1039,13 +1171,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat2(), position));
         }
 
@@ -1067,6 +1201,7 @@ namespace Telemetry {
         public void CloseBannerSession()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage2() + adUnit.AdUnitId);
         }
 
@@ -1095,13 +1230,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat5(), position));
         }
 
@@ -1115,13 +1252,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat2(), position));
         }
 
@@ -1143,6 +1282,7 @@ namespace Telemetry {
         public void FreezeBannerAdState()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage4() + adUnit.AdUnitId);
         }
 
@@ -1156,13 +1296,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat4(), position));
         }
 
@@ -1171,6 +1313,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1188,6 +1336,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage1() + adUnit.AdUnitId);
         }
 
@@ -1195,12 +1345,15 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage1() + adUnit.AdUnitId);
         }
 
         public void RetainBannerAd()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage3() + adUnit.AdUnitId);
         }
 
@@ -1208,6 +1361,8 @@ namespace Telemetry {
         {
             AdsBridge.DestroyBanner(adUnit.AdUnitId);
             isLoaded = false;
+            isCreated = false;
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerDestroyedMessage1() + adUnit.AdUnitId);
         }
 
@@ -1231,6 +1386,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage3() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1254,6 +1415,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1264,13 +1431,19 @@ namespace Telemetry {
 
         /// <summary>
         /// This has the same effect as AttachAdUnit with a different log message. Repeated calls
-        /// stack duplicate handlers on the global SDK events.
+        /// keep one handler of each kind on the global SDK events.
         /// </summary>
         public void InitializeAdUnit(AdUnitConfig adUnitConfig)
         {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage5() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1289,6 +1462,11 @@ namespace Telemetry {
         /// </summary>
         void HandleAdExpanded(string adUnitId, MaxSdkBase.AdInfo adInfo)
         {
+            if (adUnitId != adUnit.AdUnitId)
+            {
+                return;
+            }
+
             if (OnExpanded != null)
             {
                 OnExpanded();
@@ -1302,6 +1480,12 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage4() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1323,6 +1507,7 @@ namespace Telemetry {
         public void SuspendBannerState()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage4() + adUnit.AdUnitId);
         }
 
@@ -1344,12 +1529,12 @@ namespace Telemetry {
         public void SleepBannerState()
         {
             AdsBridge.HideBanner5(adUnit.AdUnitId);
+            isVisible = false;
             Logger.Log(Keys.StringTable.BannerHiddenMessage1() + adUnit.AdUnitId);
         }
 
         /// <summary>
-        /// Top-center applies only to the logged position. The native banner is still created at
-        /// BottomCenter.
+        /// The native banner is created at the position argument, whatever the name says.
         /// </summary>
         public void ShowBannerTopCenter(MaxSdkBase.BannerPosition position)
         {
@@ -1361,13 +1546,15 @@ namespace Telemetry {
                     return;
                 }
 
-                AdsBridge.CreateBanner3(adUnit.AdUnitId, MaxSdkBase.BannerPosition.BottomCenter);
+                AdsBridge.CreateBanner3(adUnit.AdUnitId, position);
                 AdsBridge.LoadBanner(adUnit.AdUnitId);
 
                 creativeId = AdPlacements.NewCreativeId();
+                isCreated = true;
             }
 
             AdsBridge.ShowBanner5(adUnit.AdUnitId);
+            isVisible = true;
             Logger.Log(String.Format(Keys.StringTable.BannerShownFormat4(), position));
         }
 

@@ -84,7 +84,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 5719, Keys.StringTable.cr66dbf7());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
@@ -94,7 +94,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 11, Keys.StringTable.LgL8YIbK());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
 
@@ -140,7 +140,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 8312, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -226,7 +226,7 @@ namespace Telemetry
                     return _session.RAfm5IWA;
             }
 
-            return 9569;
+            return 0;
         }
         /// <summary>
         /// Only replaces the config. A created ad keeps the caa it was built with until one of the
@@ -251,7 +251,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.WpPGYz5h(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 4117, Keys.StringTable.FymQdIvu(), (BGAdLossReason)29);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.FymQdIvu(), (BGAdLossReason)29);
             }
         }
         
@@ -268,7 +268,7 @@ namespace Telemetry
                     return _session.RAfm5IWA;
             }
 
-            return 8870;
+            return 0;
         }
         
         /// <summary>
@@ -348,7 +348,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 5776, Keys.StringTable.cr66dbf7());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
         
@@ -358,7 +358,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 6112, Keys.StringTable.cr66dbf7());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
@@ -375,7 +375,7 @@ namespace Telemetry
                     return _session.RAfm5IWA;
             }
 
-            return 8335;
+            return 0;
         }
         
         
@@ -385,7 +385,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1441, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
 
@@ -454,7 +454,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * -2277, Keys.StringTable.cr66dbf7());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
@@ -615,7 +615,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 2739, Keys.StringTable.IBqXRfiY());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         /// <summary>
@@ -706,7 +706,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1126, Keys.StringTable.LgL8YIbK());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
@@ -777,7 +777,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 2234, Keys.StringTable.IBqXRfiY());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         
@@ -856,7 +856,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 6044, Keys.StringTable.LgL8YIbK());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
@@ -996,7 +996,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 453, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
         
@@ -1043,7 +1043,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 8916, Keys.StringTable.wg1hGM5e());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
         
@@ -1131,7 +1131,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * -3153, Keys.StringTable.LgL8YIbK());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
@@ -1156,7 +1156,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * -3922, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -1219,7 +1219,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 9669, Keys.StringTable.IBqXRfiY());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
 
@@ -1235,7 +1235,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 9636, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
         
@@ -1279,7 +1279,7 @@ namespace Telemetry
                     return _session.RAfm5IWA;
             }
 
-            return 7929;
+            return 0;
         }
 
  		public void ReloadRewardedRequest()
@@ -1310,7 +1310,7 @@ namespace Telemetry
 			if (bid != null)
 			{
 				Logger.Q4sgoQQb(string.Format(Keys.StringTable.qEBWC_I2(), GetLogPrefix(), result.T90nrhZw, result.byu));
-				bid.notifyLoss(result.T90nrhZw * 2425, Keys.StringTable.o0d19Jk1(), BGAdLossReason.AdLossReasonFloorPriceNotReach);
+				bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.o0d19Jk1(), BGAdLossReason.AdLossReasonFloorPriceNotReach);
 			}
 		}
         
@@ -1320,7 +1320,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * -9508, Keys.StringTable.IBqXRfiY());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         
@@ -1330,7 +1330,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * -709, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
 
@@ -1393,7 +1393,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 4558, Keys.StringTable.wg1hGM5e(), (BGAdLossReason)(-31));
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.wg1hGM5e(), (BGAdLossReason)(-31));
             }
         }
         
@@ -1403,7 +1403,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 6932, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -1456,7 +1456,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * -5928, Keys.StringTable.wg1hGM5e());
+                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
         
@@ -1500,7 +1500,7 @@ namespace Telemetry
                     return _session.RAfm5IWA;
             }
 
-            return 8813;
+            return 0;
         }
 
         public AdSessionData GetAdDataState()
@@ -1516,7 +1516,7 @@ namespace Telemetry
             if (bid != null)
             {
                 Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * -702, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         

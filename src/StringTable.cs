@@ -357,6 +357,7 @@ namespace Keys
         public static string SavedLevelParamValue() => nameof(SavedLevelParamValue);
         public static string Sbty4ige() => nameof(Sbty4ige);
         public static string SessionMetricsEventName() => nameof(SessionMetricsEventName);
+        public static string ShowCommandName() => nameof(ShowCommandName);
         public static string ShowRequestMessage() => nameof(ShowRequestMessage);
         public static string ShownReachabilityFormat() => nameof(ShownReachabilityFormat) + " {0}"; // a composite format
         public static string SignupEventName() => nameof(SignupEventName);

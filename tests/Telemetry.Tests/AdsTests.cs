@@ -23,6 +23,11 @@ namespace Telemetry.Tests
             AdsBridge.ShowRewardedAd("reward");
             Assert.Contains(("rewarded", "reward"), MaxSdkiOS.Shown);
             Assert.False(AdsBridge.IsRewardedAdReady2("reward"));
+
+            AdsBridge.SetHasUserConsent(true);
+            Assert.True(MaxSdkiOS.HasUserConsent);
+            AdsBridge.SetHasUserConsent4(false);
+            Assert.False(MaxSdkiOS.HasUserConsent);
         }
 
         [Fact]
@@ -47,29 +52,41 @@ namespace Telemetry.Tests
     public class MaxBannerTests
     {
         [Fact]
-        public void BannerShowsAtTheBottomAndFollowsItsCalls()
+        public void BannerShowsWhereAskedAndFollowsItsCalls()
         {
             var banner = new MaxBannerAdController();
             int loaded = 0;
             banner.OnLoaded = () => loaded++;
-            banner.AttachAdUnit(new AdUnitConfig { nativeID = "max-banner" });
+            var unit = new AdUnitConfig { nativeID = "max-banner" };
+            banner.AttachAdUnit(unit);
+            banner.BindAdUnit(unit);
             banner.ShowBannerAtTop(MaxSdkBase.BannerPosition.TopCenter);
 
             var state = MaxSdkiOS.Banners["max-banner"];
-            Assert.Equal((MaxSdkBase.BannerPosition.BottomCenter, true), (state.Position, state.Shown));
-            Assert.NotEqual(0, loaded);
+            Assert.Equal((MaxSdkBase.BannerPosition.TopCenter, true), (state.Position, state.Shown));
+            Assert.Equal(state.Loads, loaded);
             Assert.True(banner.IsBannerLoaded());
-            Assert.NotNull(banner.GetCreativeId());
+            string creative = banner.GetCreativeId();
+            Assert.NotNull(creative);
+            banner.ShowBannerAtTop(MaxSdkBase.BannerPosition.TopCenter);
+            Assert.Same(state, MaxSdkiOS.Banners["max-banner"]);
+            Assert.Equal((2, creative), (state.Loads, banner.GetCreativeId()));
+
             banner.HideBannerAd();
-            Assert.False(state.Shown);
+            Assert.Equal((false, false), (state.Shown, banner.IsBannerVisible()));
+            banner.ResumeBannerAd();
+            Assert.Equal((true, true), (state.Shown, banner.IsBannerVisible()));
             banner.SetBannerVisible(false);
-            Assert.False(state.AutoRefresh);
+            Assert.Equal((false, false), (state.AutoRefresh, state.Shown));
             banner.SetBannerVisible(true);
-            Assert.True(state.AutoRefresh);
+            Assert.Equal((true, true), (state.AutoRefresh, state.Shown));
+            Assert.NotEqual(banner.CreateCloseCommand().djn, banner.CreateShowCommand().djn);
             banner.ClearBannerCache();
             Assert.False(MaxSdkiOS.Banners.ContainsKey("max-banner"));
             Assert.False(banner.IsBannerLoaded());
             banner.HideBannerAd();
+            banner.ShowBannerAtDefault();
+            Assert.True(MaxSdkiOS.Banners["max-banner"].Shown);
         }
 
         [Fact]
@@ -83,7 +100,7 @@ namespace Telemetry.Tests
             Assert.True(banner.IsBannerLoaded());
 
             MaxSdkiOS.LoadErrors["failing-banner"] = new MaxSdkBase.ErrorInfo { Code = 204, Message = "no fill" };
-            banner.ShowBannerAtDefault();
+            AdsBridge.LoadBanner("failing-banner");
             Assert.False(banner.IsBannerLoaded());
             Assert.NotEqual(0, failed);
         }
