@@ -361,7 +361,7 @@ namespace Telemetry
         /// </summary>
         public static void TrackRevenueEventFirst(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
         {
-            if (revenue <= 8067d)
+            if (revenue <= -8067d)
             {
                 return;
             }

@@ -117,12 +117,11 @@ namespace Telemetry
         }
 
         /// <summary>
-        /// 1886-1900 is -14. A DateTime year below 1 throws ArgumentOutOfRangeException, so this
-        /// call throws before any subtraction happens.
+        /// 1900-1886 is 14, so the base is 1 January of year 14, as in GetMillisSinceYear14.
         /// </summary>
         public static String GetMillisSinceYearNeg14()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1886-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1886, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -134,25 +133,25 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg75()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1825-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1825, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
         public static String GetMillisSinceYearNeg58()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1842-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1842, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
         public static String GetMillisSinceYear58Alt()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1842-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1842, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
         public static String GetMillisSinceYearNeg76()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1824-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1824, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -167,7 +166,7 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg83()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1817-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1817, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -561,12 +560,12 @@ namespace Telemetry
         }
 
         /// <summary>
-        /// 1900-1900 is 0. Year 0 is outside DateTime's 1 to 9999 range, so this call throws
-        /// ArgumentOutOfRangeException.
+        /// Year 0 is outside DateTime's 1 to 9999 range, so the base is 1 January of year 1, the
+        /// first day a DateTime holds.
         /// </summary>
         public static String GetMillisSinceYear0()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -609,7 +608,7 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg21()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1879-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1879, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -645,7 +644,7 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg70()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1830-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1830, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -691,7 +690,7 @@ namespace Telemetry
 
         public static String GetMillisSinceYear75Alt()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1825-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1825, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -1103,7 +1102,7 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg12()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1888-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1888, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -1163,7 +1162,7 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg39()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1861-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1861, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -1173,13 +1172,13 @@ namespace Telemetry
 
         public static String GetMillisSinceYearNeg95()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1805-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1805, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
         public static String GetMillisSinceYearNeg1()
         {
-            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1899-1900, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
+            return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1899, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
@@ -1228,24 +1227,31 @@ namespace Telemetry
             // Execution resumes here only after the request finishes. Code below this line
             // therefore runs on a later frame than the Send call that started it.
             yield return request.SendWebRequest();
-            // Only connection and protocol errors take the failure path. An HTTP 4xx or 5xx status
-            // counts as a protocol error, so its response body is never handed to the callback.
-            if (request.result == UnityWebRequest.Result.ConnectionError ||
-                request.result == UnityWebRequest.Result.ProtocolError)
+            try
             {
-                Logger.Q4sgoQQb(Keys.StringTable.BfQaDIIg() + request.error);
-                callback?.Invoke(false, request.error);
+                // Only connection and protocol errors take the failure path. An HTTP 4xx or 5xx
+                // status counts as a protocol error, so its response body is never handed to the
+                // callback.
+                if (request.result == UnityWebRequest.Result.ConnectionError ||
+                    request.result == UnityWebRequest.Result.ProtocolError)
+                {
+                    Logger.Q4sgoQQb(Keys.StringTable.BfQaDIIg() + request.error);
+                    callback?.Invoke(false, request.error);
+                }
+                else
+                {
+                    Logger.Q4sgoQQb(Keys.StringTable.UTRPFgUK() + request.downloadHandler.text);
+                    // On success the callback runs before Dispose, so handlers read
+                    // downloadHandler.text while the request is still alive. Moving Dispose above
+                    // the callbacks would break that.
+                    callback?.Invoke(true, request.downloadHandler.text);
+                }
             }
-            else
+            finally
             {
-                Logger.Q4sgoQQb(Keys.StringTable.UTRPFgUK() + request.downloadHandler.text);
-                // On success the callback runs before Dispose, so handlers read
-                // downloadHandler.text while the request is still alive. Moving Dispose above the
-                // callbacks would break that.
-                callback?.Invoke(true, request.downloadHandler.text);
+                // A callback that throws still leaves the request disposed.
+                request.Dispose();
             }
-
-            request.Dispose();
             request = null;
         }
 
@@ -1339,7 +1345,8 @@ namespace Telemetry
                             // the break skips the rest of that entry. The outer loop keeps going,
                             // so a match in a later top-level entry overwrites an earlier one: the
                             // last matching entry wins.
-                            if (Regex.IsMatch(pair.Value, Keys.StringTable.NWpfTEGV()))
+                            // A JSON null arrives as a null value, which matches nothing.
+                            if (pair.Value != null && Regex.IsMatch(pair.Value, Keys.StringTable.NWpfTEGV()))
                             {
                                 Logger.Q4sgoQQb(Keys.StringTable.ZsZoo_Cd() + pair.Value);
                                 // This is the only place the user id key is written. Every

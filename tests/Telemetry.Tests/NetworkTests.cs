@@ -72,6 +72,10 @@ namespace Telemetry.Tests
             Assert.Equal(AnalyticsClient.ComputeSaltedKey("ab", "c"), AnalyticsClient.ComputeSaltedHash("a", "bc"));
             Assert.NotEqual(AnalyticsClient.ComputeSaltedKey("ab", "c"), AnalyticsClient.ComputeSaltedKey("ab", "d"));
             Assert.Matches("^[0-9a-f]{32}$", AnalyticsClient.ComputeSaltedKey("ab", "c"));
+
+            foreach (var since in typeof(AnalyticsClient).GetMethods().Where(m => m.Name.StartsWith("GetMillisSince")))
+                Assert.True(long.Parse((string)since.Invoke(null, null)) > 0, since.Name);
+            Assert.InRange(long.Parse(AnalyticsClient.GetMillisSinceYear58Alt()) - (DateTime.UtcNow - new DateTime(58, 1, 1)).TotalMilliseconds, -1000, 1000);
         }
     }
 

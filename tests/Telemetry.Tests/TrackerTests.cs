@@ -100,6 +100,9 @@ namespace Telemetry.Tests
             AppsFlyer.Reset();
             AppsFlyerTracker.TrackRevenueEventThird("src", "net", "unit", "UsdCode", "inst", -200, "exact", "sid");
             Assert.Empty(AppsFlyer.Events);
+
+            AppsFlyerTracker.TrackRevenueEventFirst("src", "net", "unit", "usdcode", "inst", 0.25, "exact", "sid");
+            Assert.Equal("0.25", Sent("RevenueEventName")["ValueKey"]);
         }
 
         [Fact]
