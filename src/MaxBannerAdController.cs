@@ -181,12 +181,7 @@ namespace Telemetry {
             // Each handler is removed before it is added, so calling this method, or any of its
             // twins, again does not subscribe it twice, and every SDK event raises each listener
             // once.
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -194,6 +189,20 @@ namespace Telemetry {
             MaxSdkCallbacks.Banner.OnAdExpandedEvent += HandleAdExpanded;
             // The revenue event is only logged. No public listener is raised for it.
             MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent += HandleAdRevenuePaid;
+        }
+
+        /// <summary>
+        /// Every attach method calls this before it subscribes, so a handler is never on an SDK
+        /// event twice.
+        /// </summary>
+        private void RemoveHandlers()
+        {
+            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
+            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
+            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
+            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
+            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
+            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
         }
 
         /// <summary>
@@ -301,12 +310,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -518,12 +522,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage3() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -537,12 +536,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage4() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -561,12 +555,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage1() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -580,12 +569,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -835,12 +819,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1026,12 +1005,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage1() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1055,12 +1029,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage4() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1313,12 +1282,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1386,12 +1350,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage3() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1415,12 +1374,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage2() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1438,12 +1392,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage5() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;
@@ -1480,12 +1429,7 @@ namespace Telemetry {
             Logger.Log(Keys.StringTable.AdUnitAttachedMessage4() + adUnitConfig.GetDescription());
             this.adUnit = adUnitConfig;
 
-            MaxSdkCallbacks.Banner.OnAdLoadedEvent -= HandleAdLoaded;
-            MaxSdkCallbacks.Banner.OnAdLoadFailedEvent -= HandleAdLoadFailed;
-            MaxSdkCallbacks.Banner.OnAdClickedEvent -= HandleAdClicked;
-            MaxSdkCallbacks.Banner.OnAdCollapsedEvent -= HandleAdCollapsed;
-            MaxSdkCallbacks.Banner.OnAdExpandedEvent -= HandleAdExpanded;
-            MaxSdkCallbacks.Banner.OnAdRevenuePaidEvent -= HandleAdRevenuePaid;
+            RemoveHandlers();
             MaxSdkCallbacks.Banner.OnAdLoadedEvent += HandleAdLoaded;
             MaxSdkCallbacks.Banner.OnAdLoadFailedEvent += HandleAdLoadFailed;
             MaxSdkCallbacks.Banner.OnAdClickedEvent += HandleAdClicked;

@@ -161,7 +161,6 @@ namespace Telemetry.Tests
                 bool stopCompleted = false;
                 File.WriteAllBytes(part, content.Take(1200).ToArray());
                 var stopped = new WebDownloader();
-                done.Reset();
                 stopped.Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, handler: () => System.Threading.Tasks.Task.Run(stopped.Close2).Wait(),
                     onError: e => stopError = e, onComplete: () => stopCompleted = true);
                 Assert.True(SpinWait.SpinUntil(() => server.Requests.Last().Headers.ContainsKey("Range"), 10000));
