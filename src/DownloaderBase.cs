@@ -9,14 +9,14 @@ namespace Telemetry
     /// <summary>
     /// Raised when a download has its response and begins writing.
     /// </summary>
-    public delegate void SobokJVR();
+    public delegate void StartCallback();
 
     public enum DownloadMode
     {
         /// <summary>Asynchronous request; the file is written anew.</summary>
-        l2NCy4zv,
+        Async,
         /// <summary>On its own thread; a partial file is resumed with a Range request.</summary>
-        g60ZSUDg
+        Resume
     }
 
     public class DownloadOptions
@@ -32,47 +32,47 @@ namespace Telemetry
     /// </summary>
     public abstract class DownloaderBase
     {
-        protected string pC1_If42;
-        protected string cE3OCetZ;
-        protected int oqUOVbOh;
-        protected string oh8gRAog;
-        protected long t5dzkVll;
-        protected long ImMRAJOV;
-        protected float nvCDOjyi;
-        protected bool L7haSfmx;
-        protected SobokJVR oUsQoMvw;
-        protected ErrorCallback eQdBXDhR;
-        protected CompletionCallback cS0flVfI;
-        protected ResultCallback bj35Lomi;
+        protected string requestUrl;
+        protected string filePath;
+        protected int timeout;
+        protected string method;
+        protected long downloadedBytes;
+        protected long totalBytes;
+        protected float progress;
+        protected bool stopRequested;
+        protected StartCallback startCallback;
+        protected ErrorCallback errorCallback;
+        protected CompletionCallback completionCallback;
+        protected ResultCallback resultCallback;
 
-        public virtual void Download(string url, string savePath, DownloadMode mode = DownloadMode.l2NCy4zv, DownloadOptions options = null, SobokJVR handler = null, ErrorCallback onError = null, CompletionCallback onComplete = null)
+        public virtual void Download(string url, string savePath, DownloadMode mode = DownloadMode.Async, DownloadOptions options = null, StartCallback handler = null, ErrorCallback onError = null, CompletionCallback onComplete = null)
         {
             options ??= new DownloadOptions();
-            pC1_If42 = url;
-            cE3OCetZ = savePath;
-            oqUOVbOh = options.Timeout;
-            oh8gRAog = options.Method;
-            oUsQoMvw = handler;
-            eQdBXDhR = onError;
-            cS0flVfI = onComplete;
-            t5dzkVll = 0;
-            ImMRAJOV = 0;
-            nvCDOjyi = 0;
-            L7haSfmx = false;
+            requestUrl = url;
+            filePath = savePath;
+            timeout = options.Timeout;
+            method = options.Method;
+            startCallback = handler;
+            errorCallback = onError;
+            completionCallback = onComplete;
+            downloadedBytes = 0;
+            totalBytes = 0;
+            progress = 0;
+            stopRequested = false;
         }
 
         public virtual void LoadData(string url, ResultCallback callback = null)
         {
-            pC1_If42 = url;
-            bj35Lomi = callback;
+            requestUrl = url;
+            resultCallback = callback;
         }
 
         public virtual void SubmitData(string url, string data, ResultCallback callback = null)
         {
-            pC1_If42 = url;
-            bj35Lomi = callback;
+            requestUrl = url;
+            resultCallback = callback;
         }
 
-        public abstract void Close2();
+        public abstract void Close();
     }
 }

@@ -68,18 +68,18 @@ namespace Telemetry
         {
             try
             {
-                request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
-                request.Timeout = oqUOVbOh;
-                request.Method = oh8gRAog;
+                request = HttpWebRequest.Create(requestUrl) as HttpWebRequest;
+                request.Timeout = timeout;
+                request.Method = method;
                 AsyncCallback callback = new AsyncCallback(OnResponseReceived);
                 request.BeginGetResponse(callback,null);
-                if(oUsQoMvw!=null)
-                    oUsQoMvw();
+                if(startCallback!=null)
+                    startCallback();
             }
             catch (Exception ex)
             {	
-                if(eQdBXDhR != null)
-                    eQdBXDhR(ex.Message);
+                if(errorCallback != null)
+                    errorCallback(ex.Message);
                 if (request != null)
                     request.Abort();
             }
@@ -90,11 +90,11 @@ namespace Telemetry
         /// nulled so a second call does nothing. Called from another thread while a resume runs,
         /// it only sets the stop flag, and the download thread releases all of them itself.
         /// </summary>
-        public override void Close2()
+        public override void Close()
         {
             if (downloadThread != null && downloadThread != Thread.CurrentThread)
             {
-                L7haSfmx = true;
+                stopRequested = true;
                 return;
             }
             if (responseStream != null)
@@ -120,7 +120,7 @@ namespace Telemetry
             }
             if (downloadThread != null)
             {
-                L7haSfmx = true;
+                stopRequested = true;
                 downloadThread = null;
             }
         }
@@ -130,7 +130,7 @@ namespace Telemetry
             (string, int) c = HttpGet(url);
             // Success means only a non-empty body. An empty 200 response reports false, and a
             // failed request reports an empty string with status 0.
-            bj35Lomi?.Invoke(!string.IsNullOrEmpty(c.Item1), c.Item1, c.Item2);
+            resultCallback?.Invoke(!string.IsNullOrEmpty(c.Item1), c.Item1, c.Item2);
         }
         private void ResumeDownload()
         {
@@ -138,41 +138,41 @@ namespace Telemetry
             {
                 // OpenOrCreate keeps any partial file so its length becomes the resume offset. An
                 // absent file starts at offset 0.
-                fileStream = new FileStream(cE3OCetZ, FileMode.OpenOrCreate, FileAccess.Write);
-                t5dzkVll = fileStream.Length;
-                request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
+                fileStream = new FileStream(filePath, FileMode.OpenOrCreate, FileAccess.Write);
+                downloadedBytes = fileStream.Length;
+                request = HttpWebRequest.Create(requestUrl) as HttpWebRequest;
                 request.Method = Keys.StringTable.vPdYruha();
-                request.Timeout = oqUOVbOh;
+                request.Timeout = timeout;
                 // This first request only reads the full ContentLength and status. Its body is
                 // never read; the response is closed before the ranged request below replaces it.
                 response = request.GetResponse() as HttpWebResponse;
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
-                    ImMRAJOV = response.ContentLength;
+                    totalBytes = response.ContentLength;
                     // The ratio is of bytes already on disk to the full ContentLength from this
                     // first request. A 300-byte file against a 1200-byte body gives 0.25, so only
                     // the remaining 900 bytes are fetched.
-                    nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
-                    if (oUsQoMvw != null)
-                        oUsQoMvw();
+                    progress = (float)downloadedBytes / (float)totalBytes;
+                    if (startCallback != null)
+                        startCallback();
 
                     // A ratio of 1 or more counts the file as complete and skips the second
                     // request. A file longer than the body, for example 1500 of 1200 bytes, also
                     // lands here.
-                    if (nvCDOjyi < 1)
+                    if (progress < 1)
                     {
                         // The write position must sit at the end of the existing bytes before
                         // appending. Otherwise the ranged body would overwrite the start of the
                         // file.
-                        fileStream.Seek(t5dzkVll, SeekOrigin.Begin);
+                        fileStream.Seek(downloadedBytes, SeekOrigin.Begin);
                         response.Close();
-                        request = HttpWebRequest.Create(pC1_If42) as HttpWebRequest;
-                        request.Method = oh8gRAog;
-                        request.Timeout = oqUOVbOh;
+                        request = HttpWebRequest.Create(requestUrl) as HttpWebRequest;
+                        request.Method = method;
+                        request.Timeout = timeout;
                         // The Range header starts at the current file length, so the server sends
                         // only the missing tail. The value is cast to int, which keeps the range
                         // start valid only for files under 2 GB.
-                        request.AddRange((int)t5dzkVll);
+                        request.AddRange((int)downloadedBytes);
                         response = request.GetResponse() as HttpWebResponse;
                         // Both 200 and 206 are accepted. A 206 carries just the requested tail; a
                         // 200 carries the whole body, which replaces the bytes already on disk.
@@ -181,7 +181,7 @@ namespace Telemetry
                             if (response.StatusCode == HttpStatusCode.OK)
                             {
                                 fileStream.SetLength(0);
-                                t5dzkVll = 0;
+                                downloadedBytes = 0;
                             }
                             responseStream = response.GetResponseStream();
                             byte[] bytes = new byte[2048];
@@ -190,67 +190,67 @@ namespace Telemetry
                             {
                                 // The flag is checked once per 2048-byte chunk, so a stop request
                                 // takes effect only after the read in progress returns.
-                                if (L7haSfmx)
+                                if (stopRequested)
                                 {
 
-                                    Close2();
+                                    Close();
                                     return;
 
 
                                 }
                                 fileStream.Write(bytes, 0, size);
-                                t5dzkVll += size;
-                                nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                                downloadedBytes += size;
+                                progress = (float)downloadedBytes / (float)totalBytes;
                             }
                             fileStream.Flush();
-                            if (cS0flVfI != null)
-                                cS0flVfI();
+                            if (completionCallback != null)
+                                completionCallback();
                         }
                         else
                         {
-                            if (eQdBXDhR != null)
-                                eQdBXDhR(response.StatusDescription);
+                            if (errorCallback != null)
+                                errorCallback(response.StatusDescription);
                         }
                     }
                     else
                     {
-                        nvCDOjyi = 1;
-                        if (cS0flVfI != null)
-                            cS0flVfI();
+                        progress = 1;
+                        if (completionCallback != null)
+                            completionCallback();
                     }
                 }
                 else
                 {
-                    if (eQdBXDhR != null)
-                        eQdBXDhR(response.StatusDescription);
+                    if (errorCallback != null)
+                        errorCallback(response.StatusDescription);
                 }
             }
             catch (Exception e)
             {
-                if (eQdBXDhR != null)
-                    eQdBXDhR(e.Message);
+                if (errorCallback != null)
+                    errorCallback(e.Message);
             }
             finally
             {
                 // The finally block releases the streams, request and thread after success, error
-                // or early return alike. Close2 may already have run and set the fields to null,
+                // or early return alike. Close may already have run and set the fields to null,
                 // which its null checks allow.
-                Close2();
+                Close();
             }
         }
         /// <summary>
         /// The base class stores the URL, path and callbacks first, because both download paths
         /// read them from fields. Any mode other than the two listed starts nothing.
         /// </summary>
-        public override void Download(string url, string savePath, DownloadMode mode = DownloadMode.l2NCy4zv, DownloadOptions options = null, SobokJVR handler = null, ErrorCallback onError = null, CompletionCallback onComplete = null)
+        public override void Download(string url, string savePath, DownloadMode mode = DownloadMode.Async, DownloadOptions options = null, StartCallback handler = null, ErrorCallback onError = null, CompletionCallback onComplete = null)
         {
             base.Download(url, savePath, mode, options,handler,onError,onComplete);
             switch(mode)
             {
-                case DownloadMode.l2NCy4zv:
+                case DownloadMode.Async:
                      BeginAsyncDownload();
                      break;	
-                case DownloadMode.g60ZSUDg:
+                case DownloadMode.Resume:
                      StartDownloadThread();
                     break;	
             }
@@ -298,52 +298,52 @@ namespace Telemetry
                 // This runs on a thread-pool callback, not the caller's thread. Callbacks raised
                 // from here run on that thread too.
                 response = request.EndGetResponse(result) as HttpWebResponse;
-                ImMRAJOV = response.ContentLength;
+                totalBytes = response.ContentLength;
                 if (response.StatusCode == HttpStatusCode.OK)
                 {
                     // Any older file is removed and Create starts at length 0, so this mode never
                     // resumes. The progress ratio therefore begins at 0.
-                    if (File.Exists(cE3OCetZ))
-                        File.Delete(cE3OCetZ);
-                    fileStream = new FileStream(cE3OCetZ, FileMode.Create, FileAccess.Write);
-                    t5dzkVll = fileStream.Length;
-                    nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                    if (File.Exists(filePath))
+                        File.Delete(filePath);
+                    fileStream = new FileStream(filePath, FileMode.Create, FileAccess.Write);
+                    downloadedBytes = fileStream.Length;
+                    progress = (float)downloadedBytes / (float)totalBytes;
                     responseStream = response.GetResponseStream();
                     byte[] bytes = new byte[2048];
                     int size = 0;
                     while ((size = responseStream.Read(bytes, 0, bytes.Length)) > 0)
                     {
-                        if (L7haSfmx)
+                        if (stopRequested)
                         {
 
-                            Close2();
+                            Close();
                             return;
 
 
                         }
                         fileStream.Write(bytes, 0, size);
 
-                        t5dzkVll += size;
-                        nvCDOjyi = (float)t5dzkVll / (float)ImMRAJOV;
+                        downloadedBytes += size;
+                        progress = (float)downloadedBytes / (float)totalBytes;
                     }
                     fileStream.Flush();
-                    if (cS0flVfI != null)
-                        cS0flVfI();
+                    if (completionCallback != null)
+                        completionCallback();
                 }
                 else
                 {
-                    if (eQdBXDhR != null)
-                        eQdBXDhR(response.StatusDescription);
+                    if (errorCallback != null)
+                        errorCallback(response.StatusDescription);
                 }
             }
             catch (Exception e)
             {
-                if (eQdBXDhR != null)
-                    eQdBXDhR(e.Message);
+                if (errorCallback != null)
+                    errorCallback(e.Message);
             }
             finally
             {
-                Close2();
+                Close();
             }
         }
         #endregion
@@ -355,12 +355,12 @@ namespace Telemetry
         {
             base.SubmitData(url, data, callback);
             (string, int) c = HttpPost(url, data);
-            bj35Lomi?.Invoke(!string.IsNullOrEmpty(c.Item1), c.Item1, c.Item2);
+            resultCallback?.Invoke(!string.IsNullOrEmpty(c.Item1), c.Item1, c.Item2);
         }
         private void StartDownloadThread()
         {
             downloadThread = new Thread(ResumeDownload);
-            // A foreground thread keeps the process alive until the resume finishes or Close2
+            // A foreground thread keeps the process alive until the resume finishes or Close
             // sets the stop flag that its read loop checks.
             downloadThread.IsBackground = false;
             downloadThread.Start();

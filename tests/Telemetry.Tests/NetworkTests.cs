@@ -145,7 +145,7 @@ namespace Telemetry.Tests
                 string part = Path.Combine(folder, "part.bin");
                 File.WriteAllBytes(part, content.Take(1200).ToArray());
                 done.Reset();
-                new WebDownloader().Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, onComplete: () => { read = File.ReadAllBytes(part); done.Set(); });
+                new WebDownloader().Download(Server + "/file.bin", part, DownloadMode.Resume, onComplete: () => { read = File.ReadAllBytes(part); done.Set(); });
                 Assert.True(done.Wait(10000));
                 Assert.Equal(content, read);
                 Assert.Equal("bytes=1200-", server.Requests.Last().Headers["Range"]);
@@ -153,7 +153,7 @@ namespace Telemetry.Tests
                 server.Answer("/whole.txt", 200, "0123456789");
                 File.WriteAllText(part, "0123");
                 done.Reset();
-                new WebDownloader().Download(Server + "/whole.txt", part, DownloadMode.g60ZSUDg, onComplete: () => { read = File.ReadAllBytes(part); done.Set(); });
+                new WebDownloader().Download(Server + "/whole.txt", part, DownloadMode.Resume, onComplete: () => { read = File.ReadAllBytes(part); done.Set(); });
                 Assert.True(done.Wait(10000));
                 Assert.Equal("0123456789", Encoding.ASCII.GetString(read));
 
@@ -161,7 +161,7 @@ namespace Telemetry.Tests
                 bool stopCompleted = false;
                 File.WriteAllBytes(part, content.Take(1200).ToArray());
                 var stopped = new WebDownloader();
-                stopped.Download(Server + "/file.bin", part, DownloadMode.g60ZSUDg, handler: () => System.Threading.Tasks.Task.Run(stopped.Close2).Wait(),
+                stopped.Download(Server + "/file.bin", part, DownloadMode.Resume, handler: () => System.Threading.Tasks.Task.Run(stopped.Close).Wait(),
                     onError: e => stopError = e, onComplete: () => stopCompleted = true);
                 Assert.True(SpinWait.SpinUntil(() => server.Requests.Last().Headers.ContainsKey("Range"), 10000));
                 System.Threading.Thread.Sleep(200);
