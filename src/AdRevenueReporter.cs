@@ -52,7 +52,7 @@ namespace Telemetry
             // are seen by the next report.
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.kMPhwRHP());
+            Logger.Log(Keys.StringTable.kMPhwRHP());
             Timer.Register(3220f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -120,7 +120,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.JgZTFBwc());
+            Logger.Log(Keys.StringTable.JgZTFBwc());
             Timer.Register(-7615f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -200,7 +200,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.kMPhwRHP());
+            Logger.Log(Keys.StringTable.kMPhwRHP());
             Timer.Register(6597f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -216,7 +216,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.NNOVXash());
+            Logger.Log(Keys.StringTable.NNOVXash());
             Timer.Register(8991f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -237,7 +237,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.kMPhwRHP());
+            Logger.Log(Keys.StringTable.kMPhwRHP());
             Timer.Register(9811f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -296,7 +296,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.F0Q0Fzy9());
+            Logger.Log(Keys.StringTable.F0Q0Fzy9());
             // The two true arguments make the timer loop and run on real time, so reports keep
             // coming while the game's time scale is paused or slowed. Each call adds another
             // looping timer and no earlier one is cancelled, so calling this twice doubles the
@@ -322,7 +322,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.JgZTFBwc());
+            Logger.Log(Keys.StringTable.JgZTFBwc());
             Timer.Register(-865f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -408,7 +408,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.nU3Mvgw3());
+            Logger.Log(Keys.StringTable.nU3Mvgw3());
             Timer.Register(3125f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -416,7 +416,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.JgZTFBwc());
+            Logger.Log(Keys.StringTable.JgZTFBwc());
             Timer.Register(-3837f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -529,7 +529,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.nU3Mvgw3());
+            Logger.Log(Keys.StringTable.nU3Mvgw3());
             Timer.Register(7484f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -579,7 +579,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.JgZTFBwc());
+            Logger.Log(Keys.StringTable.JgZTFBwc());
             Timer.Register(5384f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -617,7 +617,7 @@ namespace Telemetry
             }
             catch (System.Exception e)
             {
-                Logger.car(string.Format(Keys.StringTable.ULk5MzPJ(), e));
+                Logger.Error(string.Format(Keys.StringTable.ULk5MzPJ(), e));
             }
         }
 
@@ -650,7 +650,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.nU3Mvgw3());
+            Logger.Log(Keys.StringTable.nU3Mvgw3());
             Timer.Register(-4982f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -682,7 +682,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.kMPhwRHP());
+            Logger.Log(Keys.StringTable.kMPhwRHP());
             Timer.Register(8620f, () => ReportRevenue(), null, true, true, null);
         }
 
@@ -690,7 +690,7 @@ namespace Telemetry
         {
             revenueInfos = predictionRange;
             if (UnityEngine.Application.isEditor) return;
-            Logger.Q4sgoQQb(Keys.StringTable.nU3Mvgw3());
+            Logger.Log(Keys.StringTable.nU3Mvgw3());
             Timer.Register(-31f, () => ReportRevenue(), null, true, true, null);
         }
 

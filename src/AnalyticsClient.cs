@@ -61,7 +61,7 @@ namespace Telemetry
         public static void SendEmptyBatchToLedger()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.cov() + param);
+            Logger.Log(Keys.StringTable.cov() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -178,14 +178,14 @@ namespace Telemetry
         public static void SendEventBatchRelay(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            Logger.Q4sgoQQb(Keys.StringTable.P_jOAJhI() + param);
+            Logger.Log(Keys.StringTable.P_jOAJhI() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchBroadcast(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            Logger.Q4sgoQQb(Keys.StringTable.cos() + param);
+            Logger.Log(Keys.StringTable.cos() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
@@ -193,7 +193,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.raM6WRRJ() + param);
+            Logger.Log(Keys.StringTable.raM6WRRJ() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -201,7 +201,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.R4sxw9cG() + param);
+            Logger.Log(Keys.StringTable.R4sxw9cG() + param);
 
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
@@ -293,7 +293,7 @@ namespace Telemetry
         public static void SendEmptyBatchToRawAlt()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.raM6WRRJ() + param);
+            Logger.Log(Keys.StringTable.raM6WRRJ() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -343,14 +343,14 @@ namespace Telemetry
         public static void SendEventBatchToEvents(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            Logger.Q4sgoQQb(Keys.StringTable.P_jOAJhI() + param);
+            Logger.Log(Keys.StringTable.P_jOAJhI() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchNotify(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            Logger.Q4sgoQQb(Keys.StringTable.P_jOAJhI() + param);
+            Logger.Log(Keys.StringTable.P_jOAJhI() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
@@ -358,14 +358,14 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
 
-            Logger.Q4sgoQQb(Keys.StringTable.cos() + param);
+            Logger.Log(Keys.StringTable.cos() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEmptyBatchToCov()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.cov() + param);
+            Logger.Log(Keys.StringTable.cov() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -373,7 +373,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
 
-            Logger.Q4sgoQQb(Keys.StringTable.cow() + param);
+            Logger.Log(Keys.StringTable.cow() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
@@ -381,21 +381,21 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
 
-            Logger.Q4sgoQQb(Keys.StringTable.cow() + param);
+            Logger.Log(Keys.StringTable.cow() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchDispatch(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            Logger.Q4sgoQQb(Keys.StringTable.cos() + param);
+            Logger.Log(Keys.StringTable.cos() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatch(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
-            Logger.Q4sgoQQb(Keys.StringTable.P_jOAJhI() + param);
+            Logger.Log(Keys.StringTable.P_jOAJhI() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
@@ -407,7 +407,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.NUkZbd8m() + param);
+            Logger.Log(Keys.StringTable.NUkZbd8m() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -543,14 +543,14 @@ namespace Telemetry
         public static void SendEmptyBatchToBackend()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.cov() + param);
+            Logger.Log(Keys.StringTable.cov() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToStream()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.cov() + param);
+            Logger.Log(Keys.StringTable.cov() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -597,7 +597,7 @@ namespace Telemetry
         public static void SendEmptyBatchToQueueB()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.qQgR3wT1() + param);
+            Logger.Log(Keys.StringTable.qQgR3wT1() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -708,7 +708,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.xnih1wCt() + param);
+            Logger.Log(Keys.StringTable.xnih1wCt() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -721,7 +721,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.R4sxw9cG() + param);
+            Logger.Log(Keys.StringTable.R4sxw9cG() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -729,7 +729,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.R4sxw9cG() + param);
+            Logger.Log(Keys.StringTable.R4sxw9cG() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -737,7 +737,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.R4sxw9cG() + param);
+            Logger.Log(Keys.StringTable.R4sxw9cG() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -745,35 +745,35 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.qQgR3wT1() + param);
+            Logger.Log(Keys.StringTable.qQgR3wT1() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDeviceRoot()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.d2AbUX1w() + param);
+            Logger.Log(Keys.StringTable.d2AbUX1w() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDevice()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.d2AbUX1w() + param);
+            Logger.Log(Keys.StringTable.d2AbUX1w() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDeviceAlt()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.d2AbUX1w() + param);
+            Logger.Log(Keys.StringTable.d2AbUX1w() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDeviceB()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.d2AbUX1w() + param);
+            Logger.Log(Keys.StringTable.d2AbUX1w() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -841,7 +841,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.d2AbUX1w() + param);
+            Logger.Log(Keys.StringTable.d2AbUX1w() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -858,7 +858,7 @@ namespace Telemetry
         public static void SendEmptyBatchToQueue()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
-            Logger.Q4sgoQQb(Keys.StringTable.qQgR3wT1() + param);
+            Logger.Log(Keys.StringTable.qQgR3wT1() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -975,7 +975,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.Pz4ty2AN() + param);
+            Logger.Log(Keys.StringTable.Pz4ty2AN() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -983,7 +983,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
-            Logger.Q4sgoQQb(Keys.StringTable.R4sxw9cG() + param);
+            Logger.Log(Keys.StringTable.R4sxw9cG() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
@@ -991,7 +991,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.cot() + param);
+            Logger.Log(Keys.StringTable.cot() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1235,12 +1235,12 @@ namespace Telemetry
                 if (request.result == UnityWebRequest.Result.ConnectionError ||
                     request.result == UnityWebRequest.Result.ProtocolError)
                 {
-                    Logger.Q4sgoQQb(Keys.StringTable.BfQaDIIg() + request.error);
+                    Logger.Log(Keys.StringTable.BfQaDIIg() + request.error);
                     callback?.Invoke(false, request.error);
                 }
                 else
                 {
-                    Logger.Q4sgoQQb(Keys.StringTable.UTRPFgUK() + request.downloadHandler.text);
+                    Logger.Log(Keys.StringTable.UTRPFgUK() + request.downloadHandler.text);
                     // On success the callback runs before Dispose, so handlers read
                     // downloadHandler.text while the request is still alive. Moving Dispose above
                     // the callbacks would break that.
@@ -1259,7 +1259,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.xnih1wCt() + param);
+            Logger.Log(Keys.StringTable.xnih1wCt() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1267,7 +1267,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.xnih1wCt() + param);
+            Logger.Log(Keys.StringTable.xnih1wCt() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1275,7 +1275,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.xnih1wCt() + param);
+            Logger.Log(Keys.StringTable.xnih1wCt() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1283,7 +1283,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.xnih1wCt() + param);
+            Logger.Log(Keys.StringTable.xnih1wCt() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1291,7 +1291,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.NUkZbd8m() + param);
+            Logger.Log(Keys.StringTable.NUkZbd8m() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1299,7 +1299,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.NUkZbd8m() + param);
+            Logger.Log(Keys.StringTable.NUkZbd8m() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1307,7 +1307,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.idOJa2Wb() + param);
+            Logger.Log(Keys.StringTable.idOJa2Wb() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1315,7 +1315,7 @@ namespace Telemetry
         {
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
-            Logger.Q4sgoQQb(Keys.StringTable.idOJa2Wb() + param);
+            Logger.Log(Keys.StringTable.idOJa2Wb() + param);
             IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
@@ -1328,10 +1328,10 @@ namespace Telemetry
         {
             if (enable)
             {
-                Logger.Q4sgoQQb(Keys.StringTable.JvBsWs_w());
+                Logger.Log(Keys.StringTable.JvBsWs_w());
                 foreach (KeyValuePair<string, JToken> entry in JObject.Parse(content))
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.qdM5vcbL(), entry.Key, entry.Value));
+                    Logger.Log(string.Format(Keys.StringTable.qdM5vcbL(), entry.Key, entry.Value));
                     // Only entries with child values are searched. Scalar top-level entries are
                     // logged and skipped.
                     if (entry.Value.HasValues)
@@ -1348,7 +1348,7 @@ namespace Telemetry
                             // A JSON null arrives as a null value, which matches nothing.
                             if (pair.Value != null && Regex.IsMatch(pair.Value, Keys.StringTable.NWpfTEGV()))
                             {
-                                Logger.Q4sgoQQb(Keys.StringTable.ZsZoo_Cd() + pair.Value);
+                                Logger.Log(Keys.StringTable.ZsZoo_Cd() + pair.Value);
                                 // This is the only place the user id key is written. Every
                                 // Resolve/Load method that reads UserIdPrefsKey returns its
                                 // fallback until a startup response has arrived and matched.
@@ -1368,7 +1368,7 @@ namespace Telemetry
         {
             if (enable)
             {
-                Logger.Q4sgoQQb(Keys.StringTable.obIrVAWu());
+                Logger.Log(Keys.StringTable.obIrVAWu());
             }
         }
 
@@ -1380,7 +1380,7 @@ namespace Telemetry
         {
             if (enable)
             {
-                Logger.Q4sgoQQb(Keys.StringTable.obIrVAWu());
+                Logger.Log(Keys.StringTable.obIrVAWu());
             }
         }
     }

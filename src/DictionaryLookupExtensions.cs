@@ -21,7 +21,7 @@ namespace Telemetry
             // need not guard against it.
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crg());
+                Logger.Error(Keys.StringTable.crg());
                 return false;
             }
 
@@ -56,7 +56,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.TrZ1LyE3());
+                Logger.Error(Keys.StringTable.TrZ1LyE3());
                 return false;
             }
 
@@ -87,7 +87,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.TrZ1LyE3());
+                Logger.Error(Keys.StringTable.TrZ1LyE3());
                 return false;
             }
 
@@ -118,7 +118,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.TrZ1LyE3());
+                Logger.Error(Keys.StringTable.TrZ1LyE3());
                 return false;
             }
 
@@ -149,7 +149,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crh());
+                Logger.Error(Keys.StringTable.crh());
                 return false;
             }
 
@@ -180,7 +180,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.TrZ1LyE3());
+                Logger.Error(Keys.StringTable.TrZ1LyE3());
                 return false;
             }
 
@@ -211,7 +211,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.TrZ1LyE3());
+                Logger.Error(Keys.StringTable.TrZ1LyE3());
                 return false;
             }
 
@@ -254,7 +254,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crh());
+                Logger.Error(Keys.StringTable.crh());
                 return false;
             }
 
@@ -285,7 +285,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crh());
+                Logger.Error(Keys.StringTable.crh());
                 return false;
             }
 
@@ -316,7 +316,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crg());
+                Logger.Error(Keys.StringTable.crg());
                 return false;
             }
 
@@ -347,7 +347,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crh());
+                Logger.Error(Keys.StringTable.crh());
                 return false;
             }
 
@@ -378,7 +378,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crg());
+                Logger.Error(Keys.StringTable.crg());
                 return false;
             }
 
@@ -409,7 +409,7 @@ namespace Telemetry
             value = null;
             if (dictionary == null)
             {
-                Logger.car(Keys.StringTable.crh());
+                Logger.Error(Keys.StringTable.crh());
                 return false;
             }
 

@@ -16,7 +16,7 @@ namespace Telemetry
                 return;
             }
             installed = true;
-            AppDomain.CurrentDomain.UnhandledException += (sender, args) => Logger.car(args.ExceptionObject.ToString());
+            AppDomain.CurrentDomain.UnhandledException += (sender, args) => Logger.Error(args.ExceptionObject.ToString());
         }
     }
 }

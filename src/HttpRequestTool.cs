@@ -249,7 +249,7 @@ namespace Telemetry
                         if (attempt <= requestData.RetryCount) yield return new WaitForSeconds(0.5f * attempt);
                         continue;
                     }
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.jEkXOyfy(), request.result.ToString(), request.responseCode));
+                    Logger.Log(string.Format(Keys.StringTable.jEkXOyfy(), request.result.ToString(), request.responseCode));
                     if (request.result == UnityWebRequest.Result.Success)
                     {
                         responseData = request.downloadHandler?.data;
@@ -270,7 +270,7 @@ namespace Telemetry
             }
             try
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.c5Ig4ghf(), success, responseData));
+                Logger.Log(string.Format(Keys.StringTable.c5Ig4ghf(), success, responseData));
                 // The binary callback always runs before the text callback when both are set.
                 requestData.OnBinaryComplete?.Invoke(success, responseData);
                 if (requestData.OnTextComplete != null)
@@ -282,7 +282,7 @@ namespace Telemetry
             }
             catch (Exception ex)
             {
-                Logger.K8LUtf8E(string.Format(Keys.StringTable.uN5ohljV(), ex));
+                Logger.Warning(string.Format(Keys.StringTable.uN5ohljV(), ex));
             }
             // Runs after the callbacks whether or not they threw, so one failing callback cannot
             // permanently hold a concurrency slot.

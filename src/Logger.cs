@@ -26,20 +26,5 @@ namespace Telemetry
         {
             Debug.LogError(message);
         }
-
-        public static void Q4sgoQQb(string message)
-        {
-            Debug.Log(message);
-        }
-
-        public static void K8LUtf8E(string message)
-        {
-            Debug.LogWarning(message);
-        }
-
-        public static void car(string message)
-        {
-            Debug.LogError(message);
-        }
     }
 }

@@ -17,7 +17,7 @@ namespace Telemetry
         /// </summary>
         public static void wXDoq8kX()
         {
-            Logger.Q4sgoQQb(string.Format(Keys.StringTable.ShownReachabilityFormat(), Application.internetReachability));
+            Logger.Log(string.Format(Keys.StringTable.ShownReachabilityFormat(), Application.internetReachability));
         }
     }
 }

@@ -56,7 +56,7 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
                 // This is sent before Show(), so the show request is reported even if the network
                 // fails to display the ad. The price is formatted with InvariantCulture, so it
                 // always uses a '.' decimal separator whatever the device locale.
@@ -65,7 +65,7 @@ namespace Telemetry
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 // When nothing is loaded, the caller gets false right away instead of waiting for
                 // an ad event that will not come.
                 _onRewarded?.Invoke(false);
@@ -83,7 +83,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
@@ -93,7 +93,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
@@ -139,7 +139,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
@@ -150,7 +150,7 @@ namespace Telemetry
         /// </summary>
         private void HandleAdDismissed()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.cqs());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.cqs());
             OnDismissed?.Invoke();
             _onClosed?.Invoke();
             _onClosed = null;
@@ -178,7 +178,7 @@ namespace Telemetry
         /// </summary>
         public void InitializeAd()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -196,13 +196,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
@@ -217,7 +217,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.Vpy994D9());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return -9545;
             }
             if (_session != null)
@@ -234,14 +234,14 @@ namespace Telemetry
         /// </summary>
         public void SetAdUnitConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
             _adUnit = config;
         }
         
         
         public void ReplaceAdUnitConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -250,7 +250,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.WpPGYz5h(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.WpPGYz5h(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.FymQdIvu(), (BGAdLossReason)29);
             }
         }
@@ -259,7 +259,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return 8818;
             }
             if (_session != null)
@@ -296,7 +296,7 @@ namespace Telemetry
             // m5vnz27s is formatted with InvariantCulture so the value reads the same on every
             // locale.
             EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
         }
         
         public void ShowAdOrFail(Action<bool> onRewarded)
@@ -304,13 +304,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
@@ -322,13 +322,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
@@ -347,7 +347,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
@@ -357,7 +357,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
@@ -366,7 +366,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.bOwyLMOO());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.bOwyLMOO());
                 return -1581;
             }
             if (_session != null)
@@ -384,7 +384,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
@@ -400,7 +400,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return -1878;
             }
             if (_session != null)
@@ -421,7 +421,7 @@ namespace Telemetry
 
         public void SetupRewardedAd()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.LOZNaFGZ());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.LOZNaFGZ());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -443,7 +443,7 @@ namespace Telemetry
 
         private void HandleAdClicked()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.r9VfAAyF());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.r9VfAAyF());
             OnClicked?.Invoke();
             EventReporter.SendAccountEvent(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _session.sLSJ5IvT);
         }
@@ -453,14 +453,14 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
         public void ReloadRewardedAd()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crb());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -475,7 +475,7 @@ namespace Telemetry
 
         public void SetAdUnitOnly(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
 
@@ -495,13 +495,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
@@ -515,7 +515,7 @@ namespace Telemetry
         private void HandleAdLoadFailed(int code, string message)
         {
             _session.YXtUNsiC = false;
-            Logger.Q4sgoQQb(string.Format(Keys.StringTable.a0RwEONX(), GetLogPrefix(), _session.BEJLVqHH, code, message));
+            Logger.Log(string.Format(Keys.StringTable.a0RwEONX(), GetLogPrefix(), _session.BEJLVqHH, code, message));
             OnLoadFailed?.Invoke();
             // The code and message are combined into one text field using the cpc format string,
             // which HandleAdError uses too.
@@ -531,13 +531,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
@@ -566,7 +566,7 @@ namespace Telemetry
             _session.YXtUNsiC = true;
 
             EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
         }
 
         public string GetNetworkLabel()
@@ -595,7 +595,7 @@ namespace Telemetry
             OnLoaded?.Invoke();
             // A successful load resets the retry counter.
             _retryAttempt = 0;
-            Logger.Q4sgoQQb(string.Format(Keys.StringTable.coz(), GetLogPrefix(), _session.BEJLVqHH, _session.RAfm5IWA));
+            Logger.Log(string.Format(Keys.StringTable.coz(), GetLogPrefix(), _session.BEJLVqHH, _session.RAfm5IWA));
             EventReporter.ReportSocialShare2(_session.djn, _placementId, _requestId, AdFormatValue, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _adUnit.caa, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
         }
 
@@ -614,7 +614,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
@@ -624,7 +624,7 @@ namespace Telemetry
         /// </summary>
         private void HandleUserEarnedReward()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.VYW95jl9());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.VYW95jl9());
             OnRewarded?.Invoke();
             _onRewarded?.Invoke(true);
             _onRewarded = null;
@@ -635,13 +635,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crc());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.crc());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.QBCt55tT());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
@@ -653,13 +653,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
@@ -674,7 +674,7 @@ namespace Telemetry
         {
             if (_rewardedAd == null)
             {
-                Logger.car(Keys.StringTable.c21MgbDi());
+                Logger.Error(Keys.StringTable.c21MgbDi());
                 return false;
             }
             return _rewardedAd.IsLoaded();
@@ -705,7 +705,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
@@ -720,13 +720,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
@@ -744,7 +744,7 @@ namespace Telemetry
         /// </summary>
         private void HandleAdShowed()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.cqy());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.cqy());
             OnShown?.Invoke();
             EventReporter.SendAccountRecord(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
             AppsFlyerTracker.TrackCustomRevenueEvent(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
@@ -757,13 +757,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.y0VwMwat());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
@@ -776,20 +776,20 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         
         public void SetAdUnitLogged(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
         
         public void InitRewardedAd()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crb());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -807,13 +807,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crc());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.crc());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.QBCt55tT());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
@@ -825,13 +825,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
@@ -855,7 +855,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
@@ -864,7 +864,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.Vpy994D9());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return 1179;
             }
             if (_session != null)
@@ -881,13 +881,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
@@ -900,7 +900,7 @@ namespace Telemetry
 		/// </summary>
 		private void HandleAdError(int code, string message)
 		{
-			Logger.Q4sgoQQb(string.Format(Keys.StringTable.DiIfSruK(), GetLogPrefix(), code, message));
+			Logger.Log(string.Format(Keys.StringTable.DiIfSruK(), GetLogPrefix(), code, message));
 			this.OnShowFailed?.Invoke();
 			this._onRewarded?.Invoke(false);
 			this._onRewarded = null;
@@ -913,7 +913,7 @@ namespace Telemetry
         }
         public void SetupAdRequest()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -933,7 +933,7 @@ namespace Telemetry
         
         public void ApplyAdUnit(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -979,7 +979,7 @@ namespace Telemetry
         
         public void SetAdUnitFromConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.GetDescription());
             _adUnit = config;
         }
 
@@ -995,7 +995,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
@@ -1005,13 +1005,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
@@ -1033,7 +1033,7 @@ namespace Telemetry
 			_session.djm = _requestId;
 			_session.YXtUNsiC = true;
 			EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-			Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
 		}
 
 
@@ -1042,7 +1042,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
@@ -1057,12 +1057,12 @@ namespace Telemetry
 			if (bid != null)
 			{
 				this._session.RAfm5IWA = (double)bid.getPrice() / 1000.0;
-				Logger.Q4sgoQQb(string.Format(Keys.StringTable.fSXHbbAX(), this.GetLogPrefix(), bid.getPrice(), this._session.RAfm5IWA));
+				Logger.Log(string.Format(Keys.StringTable.fSXHbbAX(), this.GetLogPrefix(), bid.getPrice(), this._session.RAfm5IWA));
 			}
 			else
 			{
 				this._session.RAfm5IWA = 0.0;
-				Logger.Q4sgoQQb(string.Format(Keys.StringTable.vxkH59Xy(), this.GetLogPrefix(), this._session.RAfm5IWA));
+				Logger.Log(string.Format(Keys.StringTable.vxkH59Xy(), this.GetLogPrefix(), this._session.RAfm5IWA));
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -1087,7 +1087,7 @@ namespace Telemetry
         {
             if (_rewardedAd == null)
             {
-                Logger.car(Keys.StringTable.c21MgbDi());
+                Logger.Error(Keys.StringTable.c21MgbDi());
                 return false;
             }
             return _rewardedAd.IsLoaded();
@@ -1103,7 +1103,7 @@ namespace Telemetry
         {
             if (_rewardedAd == null)
             {
-                Logger.car(Keys.StringTable.c21MgbDi());
+                Logger.Error(Keys.StringTable.c21MgbDi());
                 return false;
             }
             return _rewardedAd.IsLoaded();
@@ -1113,7 +1113,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.Vpy994D9());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return 2754;
             }
             if (_session != null)
@@ -1130,14 +1130,14 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
         public void StartAdLoad()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.LOZNaFGZ());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.LOZNaFGZ());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -1155,7 +1155,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
@@ -1165,13 +1165,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
@@ -1189,7 +1189,7 @@ namespace Telemetry
         {
             if (_rewardedAd == null)
             {
-                Logger.car(Keys.StringTable.c21MgbDi());
+                Logger.Error(Keys.StringTable.c21MgbDi());
                 return false;
             }
             return _rewardedAd.IsLoaded();
@@ -1208,7 +1208,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.wg1hGM5e(), BGAdLossReason.AdLossReasonCodeException);
             }
         }
@@ -1218,14 +1218,14 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
 
         public void UpdateAdUnit(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -1234,14 +1234,14 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
         
         public void PrepareRewardedAd()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -1270,7 +1270,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.Vpy994D9());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return -650;
             }
             if (_session != null)
@@ -1297,7 +1297,7 @@ namespace Telemetry
 			_session.djm = _requestId;
 			_session.YXtUNsiC = true;
 			EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-			Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
 		}
 
 			
@@ -1309,7 +1309,7 @@ namespace Telemetry
 			var bid = _rewardedAd.GetBid();
 			if (bid != null)
 			{
-				Logger.Q4sgoQQb(string.Format(Keys.StringTable.qEBWC_I2(), GetLogPrefix(), result.T90nrhZw, result.byu));
+				Logger.Log(string.Format(Keys.StringTable.qEBWC_I2(), GetLogPrefix(), result.T90nrhZw, result.byu));
 				bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.o0d19Jk1(), BGAdLossReason.AdLossReasonFloorPriceNotReach);
 			}
 		}
@@ -1319,7 +1319,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
@@ -1329,7 +1329,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
@@ -1364,7 +1364,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return 0;
             }
             if (_session != null)
@@ -1377,13 +1377,13 @@ namespace Telemetry
         }
         public void SetAdUnitWithLog(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.MkscfGtj() + config.GetDescription());
             _adUnit = config;
         }
 
         public void SetAdUnitNamed(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.uNd7cFfM() + config.GetDescription());
             _adUnit = config;
         }
 
@@ -1392,7 +1392,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.wg1hGM5e(), (BGAdLossReason)(-31));
             }
         }
@@ -1402,14 +1402,14 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
         public void SetupAdData()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crb());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -1423,7 +1423,7 @@ namespace Telemetry
         }
         public void StartRewardedLoad()
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crb());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
             _rewardedAd = new BigoRewardedAd(_adUnit.caa);
             _rewardedAd.OnLoad += HandleAdLoaded;
@@ -1439,7 +1439,7 @@ namespace Telemetry
         {
             if (_rewardedAd == null)
             {
-                Logger.car(Keys.StringTable.ImfDrZvG());
+                Logger.Error(Keys.StringTable.ImfDrZvG());
                 return false;
             }
             return _rewardedAd.IsLoaded();
@@ -1455,7 +1455,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
@@ -1476,7 +1476,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
+                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
                 bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
@@ -1491,7 +1491,7 @@ namespace Telemetry
         {
             if(!NetworkMonitor.LcIfP9eH())
             {
-                Logger.K8LUtf8E(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
+                Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return 5649;
             }
             if (_session != null)
@@ -1515,7 +1515,7 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Q4sgoQQb(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
                 bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
@@ -1552,7 +1552,7 @@ namespace Telemetry
         
         public void ApplyAdUnitConfig(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.ijsV55_e() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.ijsV55_e() + config.GetDescription());
             _adUnit = config;
         }
         
@@ -1561,13 +1561,13 @@ namespace Telemetry
             _onRewarded = onRewarded;
             if (IsAdLoaded())
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crc());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.crc());
                 EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
             {
-                Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.QBCt55tT());
+                Logger.Log(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
                 EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
@@ -1582,13 +1582,13 @@ namespace Telemetry
         }
         public void SetAdUnitLocal(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable._7_L_I1d() + config.GetDescription());
             _adUnit = config;
         }
         
         public void SetAdUnitSilent(AdUnitConfig config)
         {
-            Logger.Q4sgoQQb(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
+            Logger.Log(GetLogPrefix() + Keys.StringTable.crf() + config.GetDescription());
             _adUnit = config;
         }
         

@@ -25,7 +25,7 @@ namespace Telemetry
                 {
                     // Disposing the response frees the pooled connection; without it, repeated
                     // probes to one host can wait on the connection limit.
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
@@ -33,7 +33,7 @@ namespace Telemetry
                 ex.Response?.Dispose();
                 // Timeouts, DNS failures and refused connections also land here, all logged at the
                 // same level.
-                Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
+                Logger.Error(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
 
@@ -45,13 +45,13 @@ namespace Telemetry
                 httpWebRequest.Method = Keys.StringTable.XBOrZqZk();
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
             {
                 ex.Response?.Dispose();
-                Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
+                Logger.Error(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
 
@@ -64,13 +64,13 @@ namespace Telemetry
                 httpWebRequest.Method = Keys.StringTable.SBAjcVte();
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.i7NwZaaq(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.i7NwZaaq(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
             {
                 ex.Response?.Dispose();
-                Logger.car(Keys.StringTable.dgt() + ex.Message);
+                Logger.Error(Keys.StringTable.dgt() + ex.Message);
             }
         }
 
@@ -82,13 +82,13 @@ namespace Telemetry
                 httpWebRequest.Method = Keys.StringTable.XBOrZqZk();
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
             {
                 ex.Response?.Dispose();
-                Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
+                Logger.Error(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
 
@@ -102,13 +102,13 @@ namespace Telemetry
                 httpWebRequest.Method = Keys.StringTable.n9zI3aIp();
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.w_CIcOE2(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.w_CIcOE2(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
             {
                 ex.Response?.Dispose();
-                Logger.car(Keys.StringTable.dgu() + ex.Message);
+                Logger.Error(Keys.StringTable.dgu() + ex.Message);
             }
         }
 
@@ -120,13 +120,13 @@ namespace Telemetry
                 httpWebRequest.Method = Keys.StringTable.XBOrZqZk();
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.fXIgwgmo(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
             {
                 ex.Response?.Dispose();
-                Logger.car(Keys.StringTable.GILUm01X() + ex.Message);
+                Logger.Error(Keys.StringTable.GILUm01X() + ex.Message);
             }
         }
 
@@ -138,13 +138,13 @@ namespace Telemetry
                 httpWebRequest.Method = Keys.StringTable.n9zI3aIp();
                 using (HttpWebResponse httpWebResponse = (HttpWebResponse)httpWebRequest.GetResponse())
                 {
-                    Logger.Q4sgoQQb(string.Format(Keys.StringTable.w_CIcOE2(), (int)httpWebResponse.StatusCode, url));
+                    Logger.Log(string.Format(Keys.StringTable.w_CIcOE2(), (int)httpWebResponse.StatusCode, url));
                 }
             }
             catch (WebException ex)
             {
                 ex.Response?.Dispose();
-                Logger.car(Keys.StringTable.dgu() + ex.Message);
+                Logger.Error(Keys.StringTable.dgu() + ex.Message);
             }
         }
     }
