@@ -62,7 +62,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.cov() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         /// <summary>
@@ -179,14 +179,14 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             Logger.Log(Keys.StringTable.P_jOAJhI() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchBroadcast(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             Logger.Log(Keys.StringTable.cos() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEmptyBatchToRaw()
@@ -194,7 +194,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.raM6WRRJ() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToLocale()
@@ -203,7 +203,7 @@ namespace Telemetry
 
             Logger.Log(Keys.StringTable.R4sxw9cG() + param);
 
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         /// <summary>
@@ -294,7 +294,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.raM6WRRJ() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static String GetProfileRoute()
@@ -344,14 +344,14 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             Logger.Log(Keys.StringTable.P_jOAJhI() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchNotify(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             Logger.Log(Keys.StringTable.P_jOAJhI() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchFlush(params string[] evtDatas)
@@ -359,14 +359,14 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
 
             Logger.Log(Keys.StringTable.cos() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEmptyBatchToCov()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.cov() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEventBatchPublish(params string[] evtDatas)
@@ -374,7 +374,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
 
             Logger.Log(Keys.StringTable.cow() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchCommit(params string[] evtDatas)
@@ -382,21 +382,21 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
 
             Logger.Log(Keys.StringTable.cow() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatchDispatch(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             Logger.Log(Keys.StringTable.cos() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         public static void SendEventBatch(params string[] evtDatas)
         {
             String param = JsonConvert.SerializeObject(new EventBatch(evtDatas));
             Logger.Log(Keys.StringTable.P_jOAJhI() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(EventUrl, param, HandleEventResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(EventUrl, param, HandleEventResponse));
         }
 
         /// <summary>
@@ -408,7 +408,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.NUkZbd8m() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static String GetBaseEndpoint()
@@ -544,14 +544,14 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.cov() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToStream()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.cov() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static String GetServiceEndpoint()
@@ -598,7 +598,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.qQgR3wT1() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static String GetEventsHost()
@@ -709,7 +709,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.xnih1wCt() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static String GetProfileEndpoint()
@@ -722,7 +722,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.R4sxw9cG() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToHostAlt()
@@ -730,7 +730,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.R4sxw9cG() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToPlatform()
@@ -738,7 +738,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.R4sxw9cG() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToQueueAlt()
@@ -746,35 +746,35 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.qQgR3wT1() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDeviceRoot()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.d2AbUX1w() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDevice()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.d2AbUX1w() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDeviceAlt()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.d2AbUX1w() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendEmptyBatchToDeviceB()
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.d2AbUX1w() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         /// <summary>
@@ -842,7 +842,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.d2AbUX1w() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         /// <summary>
@@ -859,7 +859,7 @@ namespace Telemetry
         {
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
             Logger.Log(Keys.StringTable.qQgR3wT1() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static string ResolveEndpointFallback()
@@ -976,7 +976,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.Pz4ty2AN() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendEmptyBatchToRegion()
@@ -984,7 +984,7 @@ namespace Telemetry
             String param = JsonConvert.SerializeObject(new EventBatch(Array.Empty<string>()));
 
             Logger.Log(Keys.StringTable.R4sxw9cG() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(LogApiHost, param, HandleStartupResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(LogApiHost, param, HandleStartupResponse));
         }
 
         public static void SendProfileUpdateC(string termId, string clickId, string adId, string eventName)
@@ -992,7 +992,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.cot() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void TrackEventWithDictionary(string passdata, Dictionary<string, string> headerKv)
@@ -1210,7 +1210,7 @@ namespace Telemetry
         /// <summary>
         /// Coroutine that POSTs one UTF-8 JSON body and reports the outcome through the optional
         /// callback as (succeeded, error text or response body). It does nothing until
-        /// IEnumeratorTool.YVeeLzIy drives it, so every Send method returns before the request
+        /// IEnumeratorTool.StartCoroutine drives it, so every Send method returns before the request
         /// completes, and callers must not expect PlayerPrefs to be updated when the call returns.
         /// Passing a null callback is allowed; the result is then only logged.
         /// </summary>
@@ -1260,7 +1260,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.xnih1wCt() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileRecord(string termId, string clickId, string adId, string eventName)
@@ -1268,7 +1268,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.xnih1wCt() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileUpdateB(string termId, string clickId, string adId, string eventName)
@@ -1276,7 +1276,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.xnih1wCt() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileSync(string termId, string clickId, string adId, string eventName)
@@ -1284,7 +1284,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.xnih1wCt() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileUpdateD(string termId, string clickId, string adId, string eventName)
@@ -1292,7 +1292,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.NUkZbd8m() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileNotify(string termId, string clickId, string adId, string eventName)
@@ -1300,7 +1300,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.NUkZbd8m() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileSnapshot(string termId, string clickId, string adId, string eventName)
@@ -1308,7 +1308,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.idOJa2Wb() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         public static void SendProfileRefresh(string termId, string clickId, string adId, string eventName)
@@ -1316,7 +1316,7 @@ namespace Telemetry
             String param =
                 JsonConvert.SerializeObject(new EventPayload(termId, clickId, adId, eventName));
             Logger.Log(Keys.StringTable.idOJa2Wb() + param);
-            IEnumeratorTool.YVeeLzIy(PostRequest(ProfileUrl, param, HandleProfileResponse));
+            IEnumeratorTool.StartCoroutine(PostRequest(ProfileUrl, param, HandleProfileResponse));
         }
 
         /// <summary>

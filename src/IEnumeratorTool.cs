@@ -25,14 +25,9 @@ namespace Telemetry
             }
         }
 
-        public static Coroutine YVeeLzIy(IEnumerator routine)
-        {
-            return ((MonoBehaviour)Host).StartCoroutine(routine);
-        }
-
         public new static Coroutine StartCoroutine(IEnumerator routine)
         {
-            return YVeeLzIy(routine);
+            return ((MonoBehaviour)Host).StartCoroutine(routine);
         }
     }
 }

@@ -7,7 +7,7 @@ namespace Telemetry
     /// </summary>
     public static class NetworkMonitor
     {
-        public static bool LcIfP9eH()
+        public static bool IsReachable()
         {
             return Application.internetReachability != NetworkReachability.NotReachable;
         }
@@ -15,7 +15,7 @@ namespace Telemetry
         /// <summary>
         /// Logs the connection at the moment an ad was shown.
         /// </summary>
-        public static void wXDoq8kX()
+        public static void LogReachability()
         {
             Logger.Log(string.Format(Keys.StringTable.ShownReachabilityFormat(), Application.internetReachability));
         }

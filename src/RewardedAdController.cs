@@ -215,7 +215,7 @@ namespace Telemetry
         /// </summary>
         public double GetBidPrice()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return -9545;
@@ -257,7 +257,7 @@ namespace Telemetry
         
         public double GetFloorPrice()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return 8818;
@@ -364,7 +364,7 @@ namespace Telemetry
 
         public double GetLastBidPrice()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.bOwyLMOO());
                 return -1581;
@@ -398,7 +398,7 @@ namespace Telemetry
 
         public double GetCurrentPrice()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return -1878;
@@ -748,7 +748,7 @@ namespace Telemetry
             OnShown?.Invoke();
             EventReporter.SendAccountRecord(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
             AppsFlyerTracker.TrackCustomRevenueEvent(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            NetworkMonitor.wXDoq8kX();
+            NetworkMonitor.LogReachability();
         }
         
         
@@ -862,7 +862,7 @@ namespace Telemetry
         
         public double GetRewardPrice()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return 1179;
@@ -1111,7 +1111,7 @@ namespace Telemetry
         
         public double GetBidRate()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return 2754;
@@ -1268,7 +1268,7 @@ namespace Telemetry
         
         public double GetRewardRate()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.Vpy994D9());
                 return -650;
@@ -1362,7 +1362,7 @@ namespace Telemetry
         /// </summary>
         public double GetZeroBidRate()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return 0;
@@ -1489,7 +1489,7 @@ namespace Telemetry
         
         public double GetBidRateRange()
         {
-            if(!NetworkMonitor.LcIfP9eH())
+            if(!NetworkMonitor.IsReachable())
             {
                 Logger.Warning(GetLogPrefix() + Keys.StringTable.YqLR0Gdg());
                 return 5649;
