@@ -98,7 +98,7 @@ namespace Telemetry
         /// <summary>
         /// The body is encoded as UTF-8 before sending; a null body means no upload data.
         /// </summary>
-        public string SendTextRequest1(string url, HttpMethod method = HttpMethod.Get, string body = null, Action<bool, string> onComplete = null, float? timeout = null, Dictionary<string, string> headers = null)
+        public string SendTextRequest(string url, HttpMethod method = HttpMethod.Get, string body = null, Action<bool, string> onComplete = null, float? timeout = null, Dictionary<string, string> headers = null)
         {
             var bytes = body != null ? Encoding.UTF8.GetBytes(body) : null;
             return SendRequestCore(url, method, bytes, null, onComplete, timeout, headers);
@@ -106,7 +106,7 @@ namespace Telemetry
 
         public string SendRequestCore(string url, HttpMethod method = HttpMethod.Get, byte[] body = null, Action<bool, byte[]> onBinaryComplete = null, Action<bool, string> onTextComplete = null, float? timeout = null, Dictionary<string, string> headers = null)
         {
-            // The returned id is the key AbortRequest1 expects, and it stays valid only while an
+            // The returned id is the key AbortRequest expects, and it stays valid only while an
             // attempt is in flight.
             var id = Guid.NewGuid().ToString(Keys.StringTable.P5RRj_S7());
             var request = new RequestData
@@ -137,7 +137,7 @@ namespace Telemetry
             return id;
         }
 
-        public void ClearPendingQueue1()
+        public void ClearPendingQueue()
         {
             // Drops queued requests without calling their callbacks. Requests that are already
             // running carry on.
@@ -149,7 +149,7 @@ namespace Telemetry
         /// op.isDone, finds the id already removed, and reports a failure through the callbacks
         /// without a retry.
         /// </summary>
-        public void AbortRequest1(string requestId)
+        public void AbortRequest(string requestId)
         {
             lock (activeRequests)
             {
@@ -213,7 +213,7 @@ namespace Telemetry
                 using (var request = BuildRequest(requestData))
                 {
                     var id = requestData.Id;
-                    // Registered per attempt, so AbortRequest1 reaches whichever UnityWebRequest
+                    // Registered per attempt, so AbortRequest reaches whichever UnityWebRequest
                     // is live for this id, including one sent on a retry.
                     lock (activeRequests) activeRequests[id] = request;
                     var start = Time.realtimeSinceStartup;
@@ -232,7 +232,7 @@ namespace Telemetry
                         }
                         yield return null;
                     }
-                    // AbortRequest1 has already removed the id of an attempt it aborted, so that
+                    // AbortRequest has already removed the id of an attempt it aborted, so that
                     // attempt ends the loop as a failure instead of being retried.
                     bool aborted;
                     lock (activeRequests) aborted = !activeRequests.Remove(id);

@@ -91,10 +91,10 @@ namespace Telemetry.Tests
             server.Answer("/bad", 500, "broken");
             var results = new List<(bool, string)>();
             var tool = HttpRequestTool.Instance;
-            tool.SendTextRequest1(Server + "/get", onComplete: (ok, text) => results.Add((ok, text)));
-            tool.SendTextRequest1(Server + "/post", HttpRequestTool.HttpMethod.Post, "{\"a\":1}", (ok, text) => results.Add((ok, text)));
-            tool.SendTextRequest1(Server + "/bad", onComplete: (ok, text) => results.Add((ok, text)));
-            tool.SendTextRequest1("http://127.0.0.1:" + TestHost.FreePort() + "/", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest(Server + "/get", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest(Server + "/post", HttpRequestTool.HttpMethod.Post, "{\"a\":1}", (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest(Server + "/bad", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.SendTextRequest("http://127.0.0.1:" + TestHost.FreePort() + "/", onComplete: (ok, text) => results.Add((ok, text)));
             Assert.True(Engine.RunUntil(() => results.Count == 4));
 
             Assert.Contains((true, "got"), results);
@@ -106,15 +106,15 @@ namespace Telemetry.Tests
 
             var silent = new System.Net.Sockets.TcpListener(System.Net.IPAddress.Loopback, 0);
             silent.Start();
-            string id = tool.SendTextRequest1("http://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/", onComplete: (ok, text) => results.Add((ok, text)), timeout: 30);
-            tool.AbortRequest1(id);
+            string id = tool.SendTextRequest("http://127.0.0.1:" + ((System.Net.IPEndPoint)silent.LocalEndpoint).Port + "/", onComplete: (ok, text) => results.Add((ok, text)), timeout: 30);
+            tool.AbortRequest(id);
             Assert.True(Engine.RunUntil(() => results.Count == 5, 3));
             Assert.Equal((false, ""), results[4]);
             silent.Stop();
 
             tool.MaxConcurrentRequests = 0;
-            tool.SendTextRequest1(Server + "/queued", onComplete: (ok, text) => results.Add((ok, text)));
-            tool.ClearPendingQueue1();
+            tool.SendTextRequest(Server + "/queued", onComplete: (ok, text) => results.Add((ok, text)));
+            tool.ClearPendingQueue();
             tool.MaxConcurrentRequests = 6;
             Engine.RunFrames(5);
             Assert.Equal(5, results.Count);
