@@ -1,5 +1,4 @@
 using System;
-using Org.BouncyCastle.Crypto;
 using Org.BouncyCastle.Crypto.Engines;
 using Org.BouncyCastle.Crypto.Modes;
 using Org.BouncyCastle.Crypto.Parameters;
@@ -21,23 +20,23 @@ namespace Telemetry
 			{
 				// A fresh random nonce per call is required; reusing one under the same key breaks
 				// GCM.
-				byte[] numArray = new byte[12];
-				((Random)new Org.BouncyCastle.Security.SecureRandom()).NextBytes(numArray);
+				byte[] nonce = new byte[12];
+				new Org.BouncyCastle.Security.SecureRandom().NextBytes(nonce);
 
-				var cipher = new GcmBlockCipher((IBlockCipher)new AesEngine());
-				var parameters = new AeadParameters(new KeyParameter(key), 128, numArray);
-				cipher.Init(true, (ICipherParameters)parameters);
+				var cipher = new GcmBlockCipher(new AesEngine());
+				var parameters = new AeadParameters(new KeyParameter(key), 128, nonce);
+				cipher.Init(true, parameters);
 
 				var cipherText = new byte[cipher.GetOutputSize(plainText.Length)];
 
 				var actualLength = cipher.ProcessBytes(plainText, 0, plainText.Length, cipherText, 0);
 				cipher.DoFinal(cipherText, actualLength);
 
-				byte[] _bytes = new byte[numArray.Length + cipherText.Length];
-				Buffer.BlockCopy((Array)numArray, 0, (Array)_bytes, 0, numArray.Length);
-				Buffer.BlockCopy((Array)cipherText, 0, (Array)_bytes, numArray.Length, cipherText.Length);
+				byte[] record = new byte[nonce.Length + cipherText.Length];
+				Buffer.BlockCopy(nonce, 0, record, 0, nonce.Length);
+				Buffer.BlockCopy(cipherText, 0, record, nonce.Length, cipherText.Length);
 
-				return Convert.ToBase64String(_bytes);
+				return Convert.ToBase64String(record);
 			}
 			catch (Exception exception)
 			{
@@ -54,17 +53,17 @@ namespace Telemetry
 		{
 			try
 			{
-				byte[] b = Convert.FromBase64String(encoded);
+				byte[] record = Convert.FromBase64String(encoded);
 
 				var nonce = new byte[12];
-				var cipherText = new byte[b.Length - 12];
-				Buffer.BlockCopy((Array)b, 0, (Array)nonce, 0, nonce.Length);
+				var cipherText = new byte[record.Length - 12];
+				Buffer.BlockCopy(record, 0, nonce, 0, nonce.Length);
 
-				Buffer.BlockCopy((Array)b, nonce.Length, (Array)cipherText, 0, cipherText.Length);
+				Buffer.BlockCopy(record, nonce.Length, cipherText, 0, cipherText.Length);
 
-				var cipher = new GcmBlockCipher((IBlockCipher)new AesEngine());
+				var cipher = new GcmBlockCipher(new AesEngine());
 				var parameters = new AeadParameters(new KeyParameter(key), 128, nonce);
-				cipher.Init(false, (ICipherParameters)parameters);
+				cipher.Init(false, parameters);
 
 				var plainText = new byte[cipher.GetOutputSize(cipherText.Length)];
 
