@@ -17,63 +17,52 @@ namespace Telemetry {
     /// </summary>
     public static readonly String Suffix = Keys.StringTable.GtePQHo7();
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeNinthPath() {
     // The middle fragment is fetched on every call, unlike Prefix and Suffix. Ninth, Third,
     // Seventeenth and Eighteenth share this fragment and return equal strings.
     return Prefix + Keys.StringTable.J8NzhFoE() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeFirstPath() {
     // First, Fifth, Seventh and Twelfth share the dgj fragment, so editing it moves all four
     // together.
     return Prefix + Keys.StringTable.dgj() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeSecondPath() {
     // Second, Fourth, Sixth, Sixteenth and SecondaryPath all resolve to this same address.
     return Prefix + Keys.StringTable.xFt_0qyM() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeThirdPath() {
     return Prefix + Keys.StringTable.J8NzhFoE() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeFourthPath() {
     return Prefix + Keys.StringTable.xFt_0qyM() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeFifthPath() {
     return Prefix + Keys.StringTable.dgj() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeSixthPath() {
     return Prefix + Keys.StringTable.xFt_0qyM() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeTenthPath() {
     // Tenth, Eleventh, Eighth and Fourteenth share the tpHYcWNN fragment.
     return Prefix + Keys.StringTable.tpHYcWNN() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeSeventhPath() {
     return Prefix + Keys.StringTable.dgj() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeEleventhPath() {
     return Prefix + Keys.StringTable.tpHYcWNN() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeTwelfthPath() {
     return Prefix + Keys.StringTable.dgj() + Suffix;
 }
@@ -84,38 +73,31 @@ namespace Telemetry {
             get { return Prefix + Keys.StringTable.xFt_0qyM() + Suffix; }
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeEighthPath() {
     return Prefix + Keys.StringTable.tpHYcWNN() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeThirteenthPath() {
     // Only Thirteenth and Fifteenth use the bbKivxjj fragment.
     return Prefix + Keys.StringTable.bbKivxjj() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeFourteenthPath() {
     return Prefix + Keys.StringTable.tpHYcWNN() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeFifteenthPath() {
     return Prefix + Keys.StringTable.bbKivxjj() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeSixteenthPath() {
     return Prefix + Keys.StringTable.xFt_0qyM() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeSeventeenthPath() {
     return Prefix + Keys.StringTable.J8NzhFoE() + Suffix;
 }
 
-    [System.Runtime.CompilerServices.SpecialName]
     public static String ComposeEighteenthPath() {
     return Prefix + Keys.StringTable.J8NzhFoE() + Suffix;
 }
