@@ -5,19 +5,19 @@ namespace Telemetry
     /// </summary>
     public class AdSessionData
     {
-        public string djn;
-        public string djm;
-        public double RAfm5IWA;
-        public string sLSJ5IvT;
-        public string BEJLVqHH;
-        public string jfMuVeGu;
-        public double m5vnz27s;
-        public bool YXtUNsiC;
+        public string name;
+        public string requestId;
+        public double price;
+        public string precision;
+        public string slotId;
+        public string sourceId;
+        public double fallbackPrice;
+        public bool isLoading;
         public string kDQdqevm;
 
-        public AdSessionData(string djn)
+        public AdSessionData(string name)
         {
-            this.djn = djn;
+            this.name = name;
         }
     }
 }

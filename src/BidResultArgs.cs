@@ -1,14 +1,14 @@
 namespace Telemetry
 {
     /// <summary>
-    /// The outcome of a client-side bid: the winning price and its bidder, or the losing price and
-    /// the reason.
+    /// The outcome of a client-side bid: on a win, the second price and its bidder; on a loss, the
+    /// first (winning) price and its bidder.
     /// </summary>
     public class BidResultArgs
     {
-        public double nPLgmeDF;
-        public string byv;
-        public double T90nrhZw;
-        public string byu;
+        public double SecondPrice;
+        public string SecondBidder;
+        public double FirstPrice;
+        public string FirstBidder;
     }
 }

@@ -60,7 +60,7 @@ namespace Telemetry
                 // This is sent before Show(), so the show request is reported even if the network
                 // fails to display the ad. The price is formatted with InvariantCulture, so it
                 // always uses a '.' decimal separator whatever the device locale.
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -70,7 +70,7 @@ namespace Telemetry
                 // an ad event that will not come.
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
         
@@ -83,8 +83,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
@@ -93,8 +93,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
 
@@ -139,8 +139,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -159,7 +159,7 @@ namespace Telemetry
             // A new request id is set once the ad closes, so events from the next load or show do
             // not reuse the id of the ad just closed. The session is kept in step with it.
             _requestId = Keys.StringTable._hQSmJYh();
-            _session.djm = _requestId;
+            _session.requestId = _requestId;
         }
 
         /// <summary>
@@ -197,7 +197,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -205,7 +205,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
         
@@ -223,7 +223,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return 0;
@@ -250,8 +250,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.WpPGYz5h(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.FymQdIvu(), (BGAdLossReason)29);
+                Logger.Log(string.Format(Keys.StringTable.WpPGYz5h(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.FymQdIvu(), (BGAdLossReason)29);
             }
         }
         
@@ -265,7 +265,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return 0;
@@ -285,18 +285,18 @@ namespace Telemetry
             
             BigoRewardedRequest request = new BigoRewardedRequest();
             // The load result comes back on HandleAdLoaded or HandleAdLoadFailed, and both clear
-            // YXtUNsiC, which is set to true below.
+            // isLoading, which is set to true below.
             _rewardedAd?.Load(request);
             
             // retrieve requestId
             _requestId = AdPlacements.N0xFdRNn();
-            _session.djm = _requestId;
-            _session.YXtUNsiC = true;
+            _session.requestId = _requestId;
+            _session.isLoading = true;
 
-            // m5vnz27s is formatted with InvariantCulture so the value reads the same on every
+            // fallbackPrice is formatted with InvariantCulture so the value reads the same on every
             // locale.
-            EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+            EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
         }
         
         public void ShowAdOrFail(Action<bool> onRewarded)
@@ -305,7 +305,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -313,7 +313,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
         
@@ -323,7 +323,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -331,7 +331,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
 
@@ -347,8 +347,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.cr66dbf7());
             }
         }
         
@@ -357,8 +357,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
@@ -372,7 +372,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return 0;
@@ -384,8 +384,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
 
@@ -406,7 +406,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return -9966;
@@ -445,7 +445,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.r9VfAAyF());
             OnClicked?.Invoke();
-            EventReporter.SendAccountEvent(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _session.sLSJ5IvT);
+            EventReporter.SendAccountEvent(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price.ToString(CultureInfo.InvariantCulture), _session.precision);
         }
 
         public void NotifyWinHigh(BidResultArgs result)
@@ -453,8 +453,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.cr66dbf7());
+                Logger.Log(string.Format(Keys.StringTable.YKXmT1nH(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.cr66dbf7());
             }
         }
 
@@ -496,7 +496,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -504,7 +504,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
 
@@ -514,12 +514,12 @@ namespace Telemetry
         /// </summary>
         private void HandleAdLoadFailed(int code, string message)
         {
-            _session.YXtUNsiC = false;
-            Logger.Log(string.Format(Keys.StringTable.a0RwEONX(), GetLogPrefix(), _session.BEJLVqHH, code, message));
+            _session.isLoading = false;
+            Logger.Log(string.Format(Keys.StringTable.a0RwEONX(), GetLogPrefix(), _session.slotId, code, message));
             OnLoadFailed?.Invoke();
             // The code and message are combined into one text field using the cpc format string,
             // which HandleAdError uses too.
-            EventReporter.ReportScoreEvent(_session.djn, _placementId, _requestId, AdFormatValue, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), string.Format(Keys.StringTable.cpc(), code, message), _adUnit.caa, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
+            EventReporter.ReportScoreEvent(_session.name, _placementId, _requestId, AdFormatValue, _session.price.ToString(CultureInfo.InvariantCulture), string.Format(Keys.StringTable.cpc(), code, message), _adUnit.caa, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
         }
         public void UpdateEcpm(float value)
         {
@@ -532,7 +532,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -540,7 +540,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
         [System.Runtime.CompilerServices.SpecialName]
@@ -562,11 +562,11 @@ namespace Telemetry
             
             // retrieve requestId
             _requestId = AdPlacements.N0xFdRNn();
-            _session.djm = _requestId;
-            _session.YXtUNsiC = true;
+            _session.requestId = _requestId;
+            _session.isLoading = true;
 
-            EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+            EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
         }
 
         public string GetNetworkLabel()
@@ -581,22 +581,22 @@ namespace Telemetry
         
         /// <summary>
         /// Clears the loading flag and then reads the price from the bid. If the bid gives no
-        /// positive price, m5vnz27s is used instead, scaled down by 1000. For example, 2500 becomes
-        /// 2.5. If m5vnz27s is 0 (no ad unit when the session was created), the price stays 0.
+        /// positive price, fallbackPrice is used instead, scaled down by 1000. For example, 2500 becomes
+        /// 2.5. If fallbackPrice is 0 (no ad unit when the session was created), the price stays 0.
         /// </summary>
         private void HandleAdLoaded()
         {
-            _session.YXtUNsiC = false;
+            _session.isLoading = false;
             UpdatePriceFromBid();
-            if (_session.RAfm5IWA <= 0)
-                _session.RAfm5IWA = _session.m5vnz27s * 1.0 / 1000;
+            if (_session.price <= 0)
+                _session.price = _session.fallbackPrice * 1.0 / 1000;
             // The listeners run only after the price is set, so anything that reads the price from
             // them sees the final value.
             OnLoaded?.Invoke();
             // A successful load resets the retry counter.
             _retryAttempt = 0;
-            Logger.Log(string.Format(Keys.StringTable.coz(), GetLogPrefix(), _session.BEJLVqHH, _session.RAfm5IWA));
-            EventReporter.ReportSocialShare2(_session.djn, _placementId, _requestId, AdFormatValue, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _adUnit.caa, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
+            Logger.Log(string.Format(Keys.StringTable.coz(), GetLogPrefix(), _session.slotId, _session.price));
+            EventReporter.ReportSocialShare2(_session.name, _placementId, _requestId, AdFormatValue, _session.price.ToString(CultureInfo.InvariantCulture), _adUnit.caa, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
         }
 
         public string GetLogPrefix()
@@ -614,8 +614,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         /// <summary>
@@ -628,7 +628,7 @@ namespace Telemetry
             OnRewarded?.Invoke();
             _onRewarded?.Invoke(true);
             _onRewarded = null;
-            EventReporter.EmptyRecordHandler(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+            EventReporter.EmptyRecordHandler(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price.ToString(CultureInfo.InvariantCulture));
         }
         public void ShowWithCallback(Action<bool> onRewarded)
         {
@@ -636,7 +636,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.crc());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -644,7 +644,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.crd());
             }
         }
         
@@ -654,7 +654,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -662,7 +662,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
 
@@ -705,8 +705,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
@@ -721,7 +721,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -729,7 +729,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
 
@@ -740,14 +740,14 @@ namespace Telemetry
         
         /// <summary>
         /// A show is reported both to analytics and to AppsFlyer. The AppsFlyer call receives
-        /// RAfm5IWA as a number, not as a string.
+        /// price as a number, not as a string.
         /// </summary>
         private void HandleAdShowed()
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.cqy());
             OnShown?.Invoke();
-            EventReporter.SendAccountRecord(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-            AppsFlyerTracker.TrackCustomRevenueEvent(_session.djn, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.RAfm5IWA, _session.sLSJ5IvT, _session.jfMuVeGu, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
+            EventReporter.SendAccountRecord(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price.ToString(CultureInfo.InvariantCulture), _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            AppsFlyerTracker.TrackCustomRevenueEvent(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
             NetworkMonitor.LogReachability();
         }
         
@@ -758,7 +758,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.O7ni7pvr());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -766,7 +766,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.y0VwMwat());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.YewUNm67());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.YewUNm67());
             }
         }
         
@@ -776,8 +776,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         
@@ -808,7 +808,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.crc());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -816,7 +816,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.crd());
             }
         }
         
@@ -826,7 +826,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -834,7 +834,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
 
@@ -855,8 +855,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
@@ -870,7 +870,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return -8052;
@@ -882,7 +882,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Eee6SQdM());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -890,7 +890,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.FrbsE3aB());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
         
@@ -904,7 +904,7 @@ namespace Telemetry
 			this.OnShowFailed?.Invoke();
 			this._onRewarded?.Invoke(false);
 			this._onRewarded = null;
-			EventReporter.SendTrackingRecord(this._session.djn, this._placementId, this._requestId, string.Format(Keys.StringTable.cpc(), code, message), RewardedAdController.AdFormatValue, this._adUnit.caa, this._session.RAfm5IWA.ToString(CultureInfo.InvariantCulture), this._session.sLSJ5IvT, this._session.jfMuVeGu, this._session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
+			EventReporter.SendTrackingRecord(this._session.name, this._placementId, this._requestId, string.Format(Keys.StringTable.cpc(), code, message), RewardedAdController.AdFormatValue, this._adUnit.caa, this._session.price.ToString(CultureInfo.InvariantCulture), this._session.precision, this._session.sourceId, this._session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
 		}
         [System.Runtime.CompilerServices.SpecialName]
         public float CurrentEcpm()
@@ -995,8 +995,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
         
@@ -1006,7 +1006,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -1014,7 +1014,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
         
@@ -1030,10 +1030,10 @@ namespace Telemetry
 			
 			// retrieve requestId
 			_requestId = AdPlacements.N0xFdRNn();
-			_session.djm = _requestId;
-			_session.YXtUNsiC = true;
-			EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+			_session.requestId = _requestId;
+			_session.isLoading = true;
+			EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
 		}
 
 
@@ -1042,27 +1042,27 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
+                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
         
 		/// <summary>
 		/// The bid price is divided by 1000. For example, getPrice() 1500 gives 1.5. With no bid,
-		/// the price is set to 0, so HandleAdLoaded falls back to m5vnz27s.
+		/// the price is set to 0, so HandleAdLoaded falls back to fallbackPrice.
 		/// </summary>
 		private void UpdatePriceFromBid()
 		{
 			var bid = this._rewardedAd.GetBid();
 			if (bid != null)
 			{
-				this._session.RAfm5IWA = (double)bid.getPrice() / 1000.0;
-				Logger.Log(string.Format(Keys.StringTable.fSXHbbAX(), this.GetLogPrefix(), bid.getPrice(), this._session.RAfm5IWA));
+				this._session.price = (double)bid.getPrice() / 1000.0;
+				Logger.Log(string.Format(Keys.StringTable.fSXHbbAX(), this.GetLogPrefix(), bid.getPrice(), this._session.price));
 			}
 			else
 			{
-				this._session.RAfm5IWA = 0.0;
-				Logger.Log(string.Format(Keys.StringTable.vxkH59Xy(), this.GetLogPrefix(), this._session.RAfm5IWA));
+				this._session.price = 0.0;
+				Logger.Log(string.Format(Keys.StringTable.vxkH59Xy(), this.GetLogPrefix(), this._session.price));
 			}
 		}
 		[System.Runtime.CompilerServices.SpecialName]
@@ -1119,7 +1119,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return -593;
@@ -1130,8 +1130,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.LgL8YIbK());
+                Logger.Log(string.Format(Keys.StringTable.cre(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.LgL8YIbK());
             }
         }
         
@@ -1155,8 +1155,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -1166,7 +1166,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.Ye9ZjOvt());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -1174,7 +1174,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.pVkxbGn4());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.SGdPsRBW());
             }
         }
 
@@ -1208,8 +1208,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.wg1hGM5e(), BGAdLossReason.AdLossReasonCodeException);
+                Logger.Log(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.wg1hGM5e(), BGAdLossReason.AdLossReasonCodeException);
             }
         }
         
@@ -1218,8 +1218,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
 
@@ -1234,8 +1234,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
         
@@ -1276,7 +1276,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return 0;
@@ -1294,10 +1294,10 @@ namespace Telemetry
 			
 			// retrieve requestId
 			_requestId = AdPlacements.N0xFdRNn();
-			_session.djm = _requestId;
-			_session.YXtUNsiC = true;
-			EventReporter.ReportMatchResult(_session.djn, _placementId, _requestId, _session.sLSJ5IvT, _session.BEJLVqHH, _session.jfMuVeGu, _session.kDQdqevm, _session.m5vnz27s.ToString(CultureInfo.InvariantCulture));
-			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.BEJLVqHH, _adUnit.ETwTf06W));
+			_session.requestId = _requestId;
+			_session.isLoading = true;
+			EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
 		}
 
 			
@@ -1309,8 +1309,8 @@ namespace Telemetry
 			var bid = _rewardedAd.GetBid();
 			if (bid != null)
 			{
-				Logger.Log(string.Format(Keys.StringTable.qEBWC_I2(), GetLogPrefix(), result.T90nrhZw, result.byu));
-				bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.o0d19Jk1(), BGAdLossReason.AdLossReasonFloorPriceNotReach);
+				Logger.Log(string.Format(Keys.StringTable.qEBWC_I2(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+				bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.o0d19Jk1(), BGAdLossReason.AdLossReasonFloorPriceNotReach);
 			}
 		}
         
@@ -1319,8 +1319,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.IBqXRfiY());
+                Logger.Log(string.Format(Keys.StringTable.otZeKg5W(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.IBqXRfiY());
             }
         }
         
@@ -1329,8 +1329,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
+                Logger.Log(string.Format(Keys.StringTable.FtGQOqsk(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.RTmI5PGF(), BGAdLossReason.AdLossReasonLossToHighPriceAd);
             }
         }
 
@@ -1342,17 +1342,17 @@ namespace Telemetry
         
         /// <summary>
         /// Fields that depend on the ad unit use null-conditional access, so this works before any
-        /// config is set. In that case BEJLVqHH is null and m5vnz27s is 0.
+        /// config is set. In that case slotId is null and fallbackPrice is 0.
         /// </summary>
         private AdSessionData CreateSession()
         {
             return new AdSessionData(AdFormatValue)
             {
-                BEJLVqHH = _adUnit?.caa,
-                sLSJ5IvT = EventReporter.SettingKeys.ThirdSettingKey.ToString(),
-                djn = EventReporter.EventKeys.FirstKey.ToString(),
-                jfMuVeGu = EventReporter.ExtraKeys.FirstExtraKey,
-                m5vnz27s = _adUnit?.ETwTf06W ?? 0
+                slotId = _adUnit?.caa,
+                precision = EventReporter.SettingKeys.ThirdSettingKey.ToString(),
+                name = EventReporter.EventKeys.FirstKey.ToString(),
+                sourceId = EventReporter.ExtraKeys.FirstExtraKey,
+                fallbackPrice = _adUnit?.ETwTf06W ?? 0
             };
         }
 
@@ -1370,7 +1370,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return 0;
@@ -1392,8 +1392,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.wg1hGM5e(), (BGAdLossReason)(-31));
+                Logger.Log(string.Format(Keys.StringTable.MZgv00ol(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.wg1hGM5e(), (BGAdLossReason)(-31));
             }
         }
         
@@ -1402,8 +1402,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -1455,8 +1455,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
+                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
         
@@ -1468,7 +1468,7 @@ namespace Telemetry
         }
         
         /// <summary>
-        /// The price passed to the network is nPLgmeDF times 1000. For example, 2.5 gives 2500, the
+        /// The price passed to the network is SecondPrice times 1000. For example, 2.5 gives 2500, the
         /// inverse of the division in UpdatePriceFromBid.
         /// </summary>
         public void NotifyWinFixed(BidResultArgs result)
@@ -1476,8 +1476,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.nPLgmeDF, result.byv));
-                bid.notifyWin(result.nPLgmeDF * 1000, Keys.StringTable.wg1hGM5e());
+                Logger.Log(string.Format(Keys.StringTable.AQ5pdOq7(), GetLogPrefix(), result.SecondPrice, result.SecondBidder));
+                bid.notifyWin(result.SecondPrice * 1000, Keys.StringTable.wg1hGM5e());
             }
         }
 
@@ -1497,7 +1497,7 @@ namespace Telemetry
             if (_session != null)
             {
                 if (IsAdLoaded())
-                    return _session.RAfm5IWA;
+                    return _session.price;
             }
 
             return 0;
@@ -1515,8 +1515,8 @@ namespace Telemetry
             var bid = _rewardedAd.GetBid();
             if (bid != null)
             {
-                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.T90nrhZw, result.byu));
-                bid.notifyLoss(result.T90nrhZw * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
+                Logger.Log(string.Format(Keys.StringTable.cqz(), GetLogPrefix(), result.FirstPrice, result.FirstBidder));
+                bid.notifyLoss(result.FirstPrice * 1000, Keys.StringTable.cra(), BGAdLossReason.AdLossReasonBidLowException);
             }
         }
         
@@ -1562,7 +1562,7 @@ namespace Telemetry
             if (IsAdLoaded())
             {
                 Logger.Log(GetLogPrefix() + Keys.StringTable.crc());
-                EventReporter.SendPurchaseEvent(_session.djn, _placementId, _requestId, _session.RAfm5IWA.ToString(CultureInfo.InvariantCulture));
+                EventReporter.SendPurchaseEvent(_session.name, _placementId, _requestId, _session.price.ToString(CultureInfo.InvariantCulture));
                 _rewardedAd.Show();
             }
             else
@@ -1570,7 +1570,7 @@ namespace Telemetry
                 Logger.Log(GetLogPrefix() + Keys.StringTable.QBCt55tT());
                 _onRewarded?.Invoke(false);
                 _onRewarded = null;
-                EventReporter.ReportCrashSummary(GetAdData().djn, _placementId, _requestId, Keys.StringTable.crd());
+                EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.crd());
             }
         }
 

@@ -80,7 +80,7 @@ namespace Telemetry.Tests
             Assert.Equal((false, false), (state.AutoRefresh, state.Shown));
             banner.SetBannerVisible(true);
             Assert.Equal((true, true), (state.AutoRefresh, state.Shown));
-            Assert.NotEqual(banner.CreateCloseCommand().djn, banner.CreateShowCommand().djn);
+            Assert.NotEqual(banner.CreateCloseCommand().name, banner.CreateShowCommand().name);
             banner.ClearBannerCache();
             Assert.False(MaxSdkiOS.Banners.ContainsKey("max-banner"));
             Assert.False(banner.IsBannerLoaded());
@@ -166,8 +166,8 @@ namespace Telemetry.Tests
         {
             var ad = Loaded(2500);
             Assert.Equal(2.5, ad.GetZeroBidRate());
-            ad.NotifyWinFixed(new BidResultArgs { nPLgmeDF = 2.5, byv = "other" });
-            ad.NotifyBidLostFloor(new BidResultArgs { T90nrhZw = 3.1, byu = "winner" });
+            ad.NotifyWinFixed(new BidResultArgs { SecondPrice = 2.5, SecondBidder = "other" });
+            ad.NotifyBidLostFloor(new BidResultArgs { FirstPrice = 3.1, FirstBidder = "winner" });
             Assert.Equal(new (bool, double, BGAdLossReason?)[] { (true, 2500, null), (false, 3100, BGAdLossReason.AdLossReasonCodeException) }, BigoBid.Notices);
 
             Application.internetReachability = NetworkReachability.NotReachable;
@@ -191,10 +191,10 @@ namespace Telemetry.Tests
                 ad.SetAdUnitConfig(new AdUnitConfig { videoID = "slot" });
                 ad.InitializeAd();
                 ad.ReloadAd();
-                Assert.True(ad.GetAdData().YXtUNsiC);
+                Assert.True(ad.GetAdData().isLoading);
                 Assert.True(Engine.RunUntil(() => failed == 1));
 
-                Assert.False(ad.GetAdData().YXtUNsiC);
+                Assert.False(ad.GetAdData().isLoading);
                 Assert.False(ad.IsAdLoaded());
                 Assert.Contains(AppsFlyer.Events, e => e.Name == "nGD9u6Ev" && e.Values?.GetValueOrDefault("toJ8PgNX") == "cpc 1001 no fill");
             }
