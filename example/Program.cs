@@ -44,7 +44,7 @@ rewarded.PrepareShow("example", result => rewardGiven = result, null);
 Engine.RunUntil(() => rewardGiven != null);
 
 AdRevenueReporter.Instance.RequestAdData();
-AdDataSource.ReceiveRevenueTable(new List<NetworkRevenueInfo> { new NetworkRevenueInfo { country = AdPlacements.H_9BoZxX, networkNameStr = "example", arpu = 0.8f } });
+AdDataSource.ReceiveRevenueTable(new List<NetworkRevenueInfo> { new NetworkRevenueInfo { country = AdPlacements.Country, networkNameStr = "example", arpu = 0.8f } });
 
 Engine.RunFrames(62);
 Engine.Skip(60f);

@@ -22,7 +22,7 @@ namespace Telemetry
         /// <summary>
         /// Hands the revenue table to the caller once: now if it has come, else when it comes.
         /// </summary>
-        public static void dWT8TbUU(Action<List<NetworkRevenueInfo>> onTable)
+        public static void GetRevenueTable(Action<List<NetworkRevenueInfo>> onTable)
         {
             if (revenueTable != null)
             {

@@ -11,14 +11,14 @@ namespace Telemetry
         /// <summary>
         /// The current country, the device's region until the game sets what its server says.
         /// </summary>
-        public static string H_9BoZxX = RegionInfo.CurrentRegion.TwoLetterISORegionName;
+        public static string Country = RegionInfo.CurrentRegion.TwoLetterISORegionName;
 
         public static string NewCreativeId()
         {
             return Guid.NewGuid().ToString(Keys.StringTable.P5RRj_S7());
         }
 
-        public static string N0xFdRNn()
+        public static string NewRequestId()
         {
             return Guid.NewGuid().ToString(Keys.StringTable.P5RRj_S7());
         }

@@ -62,7 +62,7 @@ namespace Telemetry
         /// </summary>
         public void RequestAdData()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleKeyValue(string key, string value)
@@ -71,7 +71,7 @@ namespace Telemetry
 
         public void RequestAdData2()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleKeyValue2(string key, string value)
@@ -80,7 +80,7 @@ namespace Telemetry
 
         public void RequestAdData3()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleFlagCallback(Action<bool> requestBool)
@@ -174,12 +174,12 @@ namespace Telemetry
 
         public void RequestAdData4()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void RequestAdData5()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleKeyValue4(string key, string value)
@@ -328,7 +328,7 @@ namespace Telemetry
 
         public void RequestAdData6()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleFlag7(bool flag)
@@ -337,7 +337,7 @@ namespace Telemetry
 
         public void RequestAdData7()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleReset2()
@@ -346,7 +346,7 @@ namespace Telemetry
 
         public void RequestAdData8()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleReset3()
@@ -371,7 +371,7 @@ namespace Telemetry
 
         public void RequestAdData9()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public NetworkRevenueInfo FindBestAdData3(List<NetworkRevenueInfo> revenueList, string country, string network)
@@ -470,7 +470,7 @@ namespace Telemetry
 
         public void RequestAdData10()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleFlagCallback6(Action<bool> requestBool)
@@ -479,7 +479,7 @@ namespace Telemetry
 
         public void RequestAdData11()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleActions5(System.Action onSuccess = null, System.Action onFailure = null)
@@ -522,7 +522,7 @@ namespace Telemetry
 
         public void RequestAdData12()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void ScheduleReport9(List<NetworkRevenueInfo> predictionRange)
@@ -596,7 +596,7 @@ namespace Telemetry
         {
             try
             {
-                string country = AdPlacements.H_9BoZxX;
+                string country = AdPlacements.Country;
                 string network = AppsFlyerTracker.Qikh3zrm;
                 float arpu = 0f;
                 // This always uses whatever list the most recent schedule call stored. Every live
@@ -639,7 +639,7 @@ namespace Telemetry
 
         public void RequestAdData13()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleKeyValue8(string key, string value)
@@ -713,7 +713,7 @@ namespace Telemetry
 
         public void RequestAdData14()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
 
         public void HandleFlag16(bool flag)
@@ -747,7 +747,7 @@ namespace Telemetry
 
         public void RequestAdData15()
         {
-            AdDataSource.dWT8TbUU(ScheduleReportDefault);
+            AdDataSource.GetRevenueTable(ScheduleReportDefault);
         }
     }
 }

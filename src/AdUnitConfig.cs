@@ -80,12 +80,12 @@ namespace Telemetry
         /// <summary>
         /// The rewarded video's slot in its network.
         /// </summary>
-        public string caa => videoID;
+        public string SlotId => videoID;
 
         /// <summary>
         /// The price to fall back on, in thousandths, when a load brings no bid.
         /// </summary>
-        public int ETwTf06W => maxDisplay;
+        public int FallbackPrice => maxDisplay;
 
         public string GetDescription()
         {

@@ -172,7 +172,7 @@ namespace Telemetry
         }
         
         /// <summary>
-        /// _adUnit must be set before this call, because its caa is read without a null check.
+        /// _adUnit must be set before this call, because its SlotId is read without a null check.
         /// Every call replaces both the session and the ad. The handlers are attached only to the
         /// new ad instance.
         /// </summary>
@@ -180,7 +180,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -229,7 +229,7 @@ namespace Telemetry
             return 0;
         }
         /// <summary>
-        /// Only replaces the config. A created ad keeps the caa it was built with until one of the
+        /// Only replaces the config. A created ad keeps the SlotId it was built with until one of the
         /// init methods runs again.
         /// </summary>
         public void SetAdUnitConfig(AdUnitConfig config)
@@ -289,14 +289,14 @@ namespace Telemetry
             _rewardedAd?.Load(request);
             
             // retrieve requestId
-            _requestId = AdPlacements.N0xFdRNn();
+            _requestId = AdPlacements.NewRequestId();
             _session.requestId = _requestId;
             _session.isLoading = true;
 
             // fallbackPrice is formatted with InvariantCulture so the value reads the same on every
             // locale.
             EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
-            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
+            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.FallbackPrice));
         }
         
         public void ShowAdOrFail(Action<bool> onRewarded)
@@ -423,7 +423,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.LOZNaFGZ());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -445,7 +445,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.r9VfAAyF());
             OnClicked?.Invoke();
-            EventReporter.SendAccountEvent(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price.ToString(CultureInfo.InvariantCulture), _session.precision);
+            EventReporter.SendAccountEvent(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.SlotId, _session.price.ToString(CultureInfo.InvariantCulture), _session.precision);
         }
 
         public void NotifyWinHigh(BidResultArgs result)
@@ -462,7 +462,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -519,7 +519,7 @@ namespace Telemetry
             OnLoadFailed?.Invoke();
             // The code and message are combined into one text field using the cpc format string,
             // which HandleAdError uses too.
-            EventReporter.ReportScoreEvent(_session.name, _placementId, _requestId, AdFormatValue, _session.price.ToString(CultureInfo.InvariantCulture), string.Format(Keys.StringTable.cpc(), code, message), _adUnit.caa, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            EventReporter.ReportScoreEvent(_session.name, _placementId, _requestId, AdFormatValue, _session.price.ToString(CultureInfo.InvariantCulture), string.Format(Keys.StringTable.cpc(), code, message), _adUnit.SlotId, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
         }
         public void UpdateEcpm(float value)
         {
@@ -561,12 +561,12 @@ namespace Telemetry
             _rewardedAd?.Load(request);
             
             // retrieve requestId
-            _requestId = AdPlacements.N0xFdRNn();
+            _requestId = AdPlacements.NewRequestId();
             _session.requestId = _requestId;
             _session.isLoading = true;
 
             EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
-            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
+            Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.FallbackPrice));
         }
 
         public string GetNetworkLabel()
@@ -596,7 +596,7 @@ namespace Telemetry
             // A successful load resets the retry counter.
             _retryAttempt = 0;
             Logger.Log(string.Format(Keys.StringTable.coz(), GetLogPrefix(), _session.slotId, _session.price));
-            EventReporter.ReportSocialShare2(_session.name, _placementId, _requestId, AdFormatValue, _session.price.ToString(CultureInfo.InvariantCulture), _adUnit.caa, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            EventReporter.ReportSocialShare2(_session.name, _placementId, _requestId, AdFormatValue, _session.price.ToString(CultureInfo.InvariantCulture), _adUnit.SlotId, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
         }
 
         public string GetLogPrefix()
@@ -628,7 +628,7 @@ namespace Telemetry
             OnRewarded?.Invoke();
             _onRewarded?.Invoke(true);
             _onRewarded = null;
-            EventReporter.EmptyRecordHandler(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price.ToString(CultureInfo.InvariantCulture));
+            EventReporter.EmptyRecordHandler(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.SlotId, _session.price.ToString(CultureInfo.InvariantCulture));
         }
         public void ShowWithCallback(Action<bool> onRewarded)
         {
@@ -746,8 +746,8 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.cqy());
             OnShown?.Invoke();
-            EventReporter.SendAccountRecord(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price.ToString(CultureInfo.InvariantCulture), _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
-            AppsFlyerTracker.TrackCustomRevenueEvent(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.caa, _session.price, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            EventReporter.SendAccountRecord(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.SlotId, _session.price.ToString(CultureInfo.InvariantCulture), _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+            AppsFlyerTracker.TrackCustomRevenueEvent(_session.name, _placementId, _requestId, AdFormatValue, _adUnit.SlotId, _session.price, _session.precision, _session.sourceId, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
             NetworkMonitor.LogReachability();
         }
         
@@ -791,7 +791,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -904,7 +904,7 @@ namespace Telemetry
 			this.OnShowFailed?.Invoke();
 			this._onRewarded?.Invoke(false);
 			this._onRewarded = null;
-			EventReporter.SendTrackingRecord(this._session.name, this._placementId, this._requestId, string.Format(Keys.StringTable.cpc(), code, message), RewardedAdController.AdFormatValue, this._adUnit.caa, this._session.price.ToString(CultureInfo.InvariantCulture), this._session.precision, this._session.sourceId, this._session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
+			EventReporter.SendTrackingRecord(this._session.name, this._placementId, this._requestId, string.Format(Keys.StringTable.cpc(), code, message), RewardedAdController.AdFormatValue, this._adUnit.SlotId, this._session.price.ToString(CultureInfo.InvariantCulture), this._session.precision, this._session.sourceId, this._session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
 		}
         [System.Runtime.CompilerServices.SpecialName]
         public float CurrentEcpm()
@@ -915,7 +915,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -1029,11 +1029,11 @@ namespace Telemetry
 			_rewardedAd?.Load(request);
 			
 			// retrieve requestId
-			_requestId = AdPlacements.N0xFdRNn();
+			_requestId = AdPlacements.NewRequestId();
 			_session.requestId = _requestId;
 			_session.isLoading = true;
 			EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
-			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
+			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.FallbackPrice));
 		}
 
 
@@ -1139,7 +1139,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.LOZNaFGZ());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -1243,7 +1243,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.VvOTnTHz());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -1293,11 +1293,11 @@ namespace Telemetry
 			_rewardedAd?.Load(request);
 			
 			// retrieve requestId
-			_requestId = AdPlacements.N0xFdRNn();
+			_requestId = AdPlacements.NewRequestId();
 			_session.requestId = _requestId;
 			_session.isLoading = true;
 			EventReporter.ReportMatchResult(_session.name, _placementId, _requestId, _session.precision, _session.slotId, _session.sourceId, _session.kDQdqevm, _session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
-			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.ETwTf06W));
+			Logger.Log(string.Format(Keys.StringTable.cqt(), GetLogPrefix(), _requestId, _session.slotId, _adUnit.FallbackPrice));
 		}
 
 			
@@ -1348,11 +1348,11 @@ namespace Telemetry
         {
             return new AdSessionData(AdFormatValue)
             {
-                slotId = _adUnit?.caa,
+                slotId = _adUnit?.SlotId,
                 precision = EventReporter.SettingKeys.ThirdSettingKey.ToString(),
                 name = EventReporter.EventKeys.FirstKey.ToString(),
                 sourceId = EventReporter.ExtraKeys.FirstExtraKey,
-                fallbackPrice = _adUnit?.ETwTf06W ?? 0
+                fallbackPrice = _adUnit?.FallbackPrice ?? 0
             };
         }
 
@@ -1411,7 +1411,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             
@@ -1425,7 +1425,7 @@ namespace Telemetry
         {
             Logger.Log(GetLogPrefix() + Keys.StringTable.crb());
             _session = CreateSession();
-            _rewardedAd = new BigoRewardedAd(_adUnit.caa);
+            _rewardedAd = new BigoRewardedAd(_adUnit.SlotId);
             _rewardedAd.OnLoad += HandleAdLoaded;
             _rewardedAd.OnLoadFailed += HandleAdLoadFailed;
             

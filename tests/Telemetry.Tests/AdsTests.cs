@@ -224,7 +224,7 @@ namespace Telemetry.Tests
         {
             AppsFlyer.Reset();
             Application.isEditor = false;
-            AdPlacements.H_9BoZxX = "BR";
+            AdPlacements.Country = "BR";
             AppsFlyerTracker.Source = "Ads Net";
             new AdRevenueReporter().RequestAdData();
             Engine.Skip(61);
@@ -240,7 +240,7 @@ namespace Telemetry.Tests
             Engine.Skip(30);
             Assert.Empty(Sent());
             Engine.Skip(31);
-            AdPlacements.H_9BoZxX = "FR";
+            AdPlacements.Country = "FR";
             Engine.Skip(61);
             fallback.arpu = 0f;
             Engine.Skip(61);
