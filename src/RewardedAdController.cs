@@ -40,7 +40,6 @@ namespace Telemetry
         private string _placementId;
         private string _requestId;
         private float _ecpm;
-        [System.Runtime.CompilerServices.SpecialName]
         public float GetEcpm()
         {
             return this._ecpm;
@@ -98,7 +97,6 @@ namespace Telemetry
             }
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public float ReadEcpm()
         {
             return this._ecpm;
@@ -484,7 +482,6 @@ namespace Telemetry
             ShowRewardedAd(null);
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public void SetEcpm(float value)
         {
             this._ecpm = value;
@@ -543,7 +540,6 @@ namespace Telemetry
                 EventReporter.ReportCrashSummary(GetAdData().name, _placementId, _requestId, Keys.StringTable.Y9Kc9a5E());
             }
         }
-        [System.Runtime.CompilerServices.SpecialName]
         public float FetchEcpm()
         {
             return this._ecpm;
@@ -694,7 +690,6 @@ namespace Telemetry
             this.ShowRewardedAd(onRewarded);
         }
         
-        [System.Runtime.CompilerServices.SpecialName]
         public void AssignEcpm(float value)
         {
             this._ecpm = value;
@@ -838,13 +833,11 @@ namespace Telemetry
             }
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public float QueryEcpm()
         {
             return this._ecpm;
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public void WriteEcpm(float value)
         {
             this._ecpm = value;
@@ -906,7 +899,6 @@ namespace Telemetry
 			this._onRewarded = null;
 			EventReporter.SendTrackingRecord(this._session.name, this._placementId, this._requestId, string.Format(Keys.StringTable.cpc(), code, message), RewardedAdController.AdFormatValue, this._adUnit.SlotId, this._session.price.ToString(CultureInfo.InvariantCulture), this._session.precision, this._session.sourceId, this._session.fallbackPrice.ToString(CultureInfo.InvariantCulture));
 		}
-        [System.Runtime.CompilerServices.SpecialName]
         public float CurrentEcpm()
         {
             return this._ecpm;
@@ -937,7 +929,6 @@ namespace Telemetry
             _adUnit = config;
         }
         
-        [System.Runtime.CompilerServices.SpecialName]
         public void SetEcpmValue(float value)
         {
             this._ecpm = value;
@@ -947,12 +938,10 @@ namespace Telemetry
         {
             return Keys.StringTable.DXVM1Ov_();
         }
-        [System.Runtime.CompilerServices.SpecialName]
         public float PeekEcpm()
         {
             return this._ecpm;
         }
-        [System.Runtime.CompilerServices.SpecialName]
         public void StoreEcpm(float value)
         {
             this._ecpm = value;
@@ -1065,12 +1054,10 @@ namespace Telemetry
 				Logger.Log(string.Format(Keys.StringTable.vxkH59Xy(), this.GetLogPrefix(), this._session.price));
 			}
 		}
-		[System.Runtime.CompilerServices.SpecialName]
 		public void SetEcpmRaw(float value)
 		{
 			this._ecpm = value;
 		}
-        [System.Runtime.CompilerServices.SpecialName]
         public float GetEcpmRaw()
         {
             return this._ecpm;
@@ -1093,7 +1080,6 @@ namespace Telemetry
             return _rewardedAd.IsLoaded();
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public float GetEcpmBase()
         {
             return this._ecpm;
@@ -1254,13 +1240,11 @@ namespace Telemetry
             _rewardedAd.OnAdClicked += HandleAdClicked;
         }
         
-        [System.Runtime.CompilerServices.SpecialName]
         public void ApplyEcpm(float value)
         {
             this._ecpm = value;
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public float GetEcpmFloat()
         {
             return this._ecpm;
@@ -1334,7 +1318,6 @@ namespace Telemetry
             }
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public float EcpmValue()
         {
             return this._ecpm;
@@ -1481,7 +1464,6 @@ namespace Telemetry
             }
         }
 
-        [System.Runtime.CompilerServices.SpecialName]
         public void SetEcpmFloat(float value)
         {
             this._ecpm = value;
@@ -1520,12 +1502,10 @@ namespace Telemetry
             }
         }
         
-        [System.Runtime.CompilerServices.SpecialName]
         public void SetEcpmBase(float value)
         {
             this._ecpm = value;
         }
-        [System.Runtime.CompilerServices.SpecialName]
         public float ReadEcpmBase()
         {
             return this._ecpm;
@@ -1592,7 +1572,6 @@ namespace Telemetry
             _adUnit = config;
         }
         
-        [System.Runtime.CompilerServices.SpecialName]
         public float ReadEcpmRaw()
         {
             return this._ecpm;
