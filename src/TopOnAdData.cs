@@ -7,37 +7,37 @@ namespace Telemetry
     [DoNotObfuscateClass]
     public partial class TopOnAdData
     {
-        private double bsn;
-        private double bso;
-        private string bsp;
-        private string bsq;
-        private string bsr;
-        private string bss;
-        private string bst;
-        private string bsu;
-        private string bsv;
-        private int bsw;
-        private int bsx;
-        private string bsy;
-        private int bta;
-        private string btb;
-        private int btc;
-        private double btd;
-        private double bte;
-        private int btf;
-        private ExtInfo btg;
-        private string bth;
-        private string bti;
-        private long btj;
-        private int btk;
-        private double btl;
-        private int btm;
-        private string btn;
-        private string bto;
-        private string btp;
-        private int btq;
-        private string btr;
-        private int bts;
+        private double publisherRevenue;
+        private double publisherRevenueCny;
+        private string currency;
+        private string appKey;
+        private string platform;
+        private string adunitFormat;
+        private string version;
+        private string trackingCode;
+        private string country;
+        private int ecpmLevel;
+        private int viewCount;
+        private string adUnitId;
+        private int networkFirmId;
+        private string currencyName;
+        private int rank;
+        private double ecpm;
+        private double revenue;
+        private int bidCount;
+        private ExtInfo extInfo;
+        private string requestId;
+        private string tag;
+        private long abtestId;
+        private int impressions;
+        private double floorPrice;
+        private int adSourceType;
+        private string adSourceCustomExt;
+        private string placement;
+        private string networkName;
+        private int sId;
+        private string sourceLabel;
+        private int priority;
 
         /// <summary>
         /// Serialized as "ad_source_custom_ext". It has the same backing field as SetAdGroup and
@@ -51,7 +51,7 @@ namespace Telemetry
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             get
             {
-                return btn;
+                return adSourceCustomExt;
             }
             
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
@@ -59,7 +59,7 @@ namespace Telemetry
             {
                 // Any string is stored as given, including null or empty. The object does no
                 // checks of its own.
-                btn = value;
+                adSourceCustomExt = value;
             }
         }
 
@@ -69,7 +69,7 @@ namespace Telemetry
         /// </summary>
         public void SetRank2(int value)
         {
-            btc = value;
+            rank = value;
         }
 
         /// <summary>
@@ -79,7 +79,7 @@ namespace Telemetry
         /// </summary>
         public void SetBidFloor(int value)
         {
-            bta = value;
+            networkFirmId = value;
         }
 
         /// <summary>
@@ -88,13 +88,13 @@ namespace Telemetry
         /// </summary>
         public void SetBidCount(int value)
         {
-            btf = value;
+            bidCount = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public int GetRank()
         {
-            return btc;
+            return rank;
         }
 
         /// <summary>
@@ -107,13 +107,13 @@ namespace Telemetry
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             get
             {
-                return bsw;
+                return ecpmLevel;
             }
             
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             set
             {
-                bsw = value;
+                ecpmLevel = value;
             }
         }
 
@@ -123,7 +123,7 @@ namespace Telemetry
         /// </summary>
         public void SetViewCount(int value)
         {
-            bsx = value;
+            viewCount = value;
         }
 
         /// <summary>
@@ -139,7 +139,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void SetAdUnitId(string value)
         {
-            bsy = value;
+            adUnitId = value;
         }
 
         /// <summary>
@@ -148,13 +148,13 @@ namespace Telemetry
         /// </summary>
         public void SetNetworkName(string value)
         {
-            bss = value;
+            adunitFormat = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public int ReadRank()
         {
-            return btc;
+            return rank;
         }
 
         /// <summary>
@@ -162,7 +162,7 @@ namespace Telemetry
         /// </summary>
         public void SetPlacementKey(string value)
         {
-            bsq = value;
+            appKey = value;
         }
 
         /// <summary>
@@ -171,7 +171,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetAppKey2(string value)
         {
-            bto = value;
+            placement = value;
         }
 
         /// <summary>
@@ -181,7 +181,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void SetNetworkLabel(string value)
         {
-            bss = value;
+            adunitFormat = value;
         }
 
         /// <summary>
@@ -196,20 +196,20 @@ namespace Telemetry
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             get
             {
-                return bsn;
+                return publisherRevenue;
             }
             
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             set
             {
-                bsn = value;
+                publisherRevenue = value;
             }
         }
 
         [NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public string GetTrackingCode()
         {
-            return bsu;
+            return trackingCode;
         }
 
         /// <summary>
@@ -219,7 +219,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetAdGroup(string value)
         {
-            btn = value;
+            adSourceCustomExt = value;
         }
 
         /// <summary>
@@ -228,36 +228,36 @@ namespace Telemetry
         /// </summary>
         public void SetCurrency(string value)
         {
-            bsp = value;
+            currency = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public string GetCreativeType()
         {
-            return bsv;
+            return country;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public int GetBidCount()
         {
-            return btf;
+            return bidCount;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void SetCountryCode(string value)
         {
-            bsr = value;
+            platform = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetTrackingCode(string value)
         {
-            bsu = value;
+            trackingCode = value;
         }
 
         public int GetBidFloor()
         {
-            return bta;
+            return networkFirmId;
         }
 
         /// <summary>
@@ -265,13 +265,13 @@ namespace Telemetry
         /// </summary>
         public string GetSourceLabel()
         {
-            return btr;
+            return sourceLabel;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void SetSourceLabel(string value)
         {
-            btr = value;
+            sourceLabel = value;
         }
 
         /// <summary>
@@ -281,13 +281,13 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public ExtInfo GetExtendedInfo()
         {
-            return btg;
+            return extInfo;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public int GetImpressionCount()
         {
-            return btk;
+            return impressions;
         }
 
         /// <summary>
@@ -297,17 +297,17 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public long GetTimestamp()
         {
-            return btj;
+            return abtestId;
         }
 
         public void AssignAppKey(string value)
         {
-            bto = value;
+            placement = value;
         }
 
         public void AssignViewCount(int value)
         {
-            bsx = value;
+            viewCount = value;
         }
 
         /// <summary>
@@ -316,18 +316,18 @@ namespace Telemetry
         /// </summary>
         public double GetRevenueShare()
         {
-            return bso;
+            return publisherRevenueCny;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetEcpmLevel(int value)
         {
-            bsw = value;
+            ecpmLevel = value;
         }
 
         public string GetNetworkName()
         {
-            return bss;
+            return adunitFormat;
         }
 
         /// <summary>
@@ -340,20 +340,20 @@ namespace Telemetry
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             get
             {
-                return bsp;
+                return currency;
             }
             
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             set
             {
-                bsp = value;
+                currency = value;
             }
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetTimestamp(long value)
         {
-            btj = value;
+            abtestId = value;
         }
 
         /// <summary>
@@ -361,24 +361,24 @@ namespace Telemetry
         /// </summary>
         public double GetAverageCpm()
         {
-            return bte;
+            return revenue;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetRequestId(string value)
         {
-            bth = value;
+            requestId = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public double GetFloorPrice()
         {
-            return btl;
+            return floorPrice;
         }
 
         public ExtInfo ReadExtendedInfo()
         {
-            return btg;
+            return extInfo;
         }
 
         /// <summary>
@@ -387,7 +387,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetEstimatedRevenue(double value)
         {
-            btd = value;
+            ecpm = value;
         }
 
         /// <summary>
@@ -396,13 +396,13 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void AssignAdGroup(string value)
         {
-            btn = value;
+            adSourceCustomExt = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void AssignRank(int value)
         {
-            btc = value;
+            rank = value;
         }
 
         /// <summary>
@@ -412,13 +412,13 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void StoreAdUnitId(string value)
         {
-            bsy = value;
+            adUnitId = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void StoreNetworkName(string value)
         {
-            bss = value;
+            adunitFormat = value;
         }
 
         /// <summary>
@@ -430,20 +430,20 @@ namespace Telemetry
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             get
             {
-                return btq;
+                return sId;
             }
             
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             set
             {
-                btq = value;
+                sId = value;
             }
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void ApplyAdUnitId(string value)
         {
-            bsy = value;
+            adUnitId = value;
         }
 
         /// <summary>
@@ -453,23 +453,23 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public string GetSessionId()
         {
-            return bst;
+            return version;
         }
 
         public void AssignAdUnitId(string value)
         {
-            bsy = value;
+            adUnitId = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public int ReadBidFloor()
         {
-            return bta;
+            return networkFirmId;
         }
 
         public string GetCurrencyCode()
         {
-            return bsp;
+            return currency;
         }
 
         /// <summary>
@@ -479,7 +479,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void StoreTrackingCode(string value)
         {
-            bsu = value;
+            trackingCode = value;
         }
 
         /// <summary>
@@ -492,19 +492,19 @@ namespace Telemetry
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             get
             {
-                return btm;
+                return adSourceType;
             }
             
             [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
             set
             {
-                btm = value;
+                adSourceType = value;
             }
         }
 
         public void AssignTimestamp(long value)
         {
-            btj = value;
+            abtestId = value;
         }
 
         /// <summary>
@@ -512,7 +512,7 @@ namespace Telemetry
         /// </summary>
         public void SetBundleId(string value)
         {
-            btb = value;
+            currencyName = value;
         }
 
         /// <summary>
@@ -521,18 +521,18 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public void SetChannelName(string value)
         {
-            bti = value;
+            tag = value;
         }
 
         [NotObfuscatedCauseAttribute("Because of some type skipping settings."), NotObfuscatedCauseAttribute("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         public void StoreTimestamp(long value)
         {
-            btj = value;
+            abtestId = value;
         }
 
         public void AssignTrackingCode(string value)
         {
-            bsu = value;
+            trackingCode = value;
         }
 
         /// <summary>
@@ -541,7 +541,7 @@ namespace Telemetry
         [NotObfuscatedCauseAttribute("Because of some type skipping settings.")]
         public string GetRequestId()
         {
-            return bth;
+            return requestId;
         }
 
         /// <summary>
@@ -552,7 +552,7 @@ namespace Telemetry
         [JsonPropertyAttribute("adunit_format")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
         [NotObfuscatedCause("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
-        public string AdunitFormat { [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]get { return bss; } [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]set { bss = value; } }
+        public string AdunitFormat { [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]get { return adunitFormat; } [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]set { adunitFormat = value; } }
         /// <summary>
         /// Backed by the same field as SetFirmIdValue and GetFirmIdValue, so a value set through
         /// any of them is seen by all three.
@@ -560,11 +560,11 @@ namespace Telemetry
         [JsonPropertyAttribute("network_firm_id")]
         [NotObfuscatedCause("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
-        public int NetworkFirmId { [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]get { return bta; } [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]set { bta = value; } }
+        public int NetworkFirmId { [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]get { return networkFirmId; } [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]set { networkFirmId = value; } }
         [JsonPropertyAttribute("network_name")]
         [NotObfuscatedCause("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
-        public string NetworkName { [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]get { return btp; } [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]set { btp = value; } }
+        public string NetworkName { [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]get { return networkName; } [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]set { networkName = value; } }
         /// <summary>
         /// Stored as a double, so summing many revenue values can carry small rounding errors.
         /// </summary>
@@ -572,7 +572,7 @@ namespace Telemetry
         [NotObfuscatedCause("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
         [NotObfuscatedCause("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
-        public double PublisherRevenueCny { [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Because of some type skipping settings.")]get { return bso; } [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]set { bso = value; } }
+        public double PublisherRevenueCny { [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Because of some type skipping settings.")]get { return publisherRevenueCny; } [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]set { publisherRevenueCny = value; } }
         /// <summary>
         /// A long, so ids beyond the int range still fit; the field behind it is shared with
         /// SetAbtestId, SetAbtestIdValue, GetAbtestValue, GetAbtestIdValue and GetAbtestCode.
@@ -582,7 +582,7 @@ namespace Telemetry
         [NotObfuscatedCause("Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
         [NotObfuscatedCause("Because of some type skipping settings.")]
-        public long AbtestId { [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]get { return btj; } [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]set { btj = value; } }
+        public long AbtestId { [NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")]get { return abtestId; } [NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")][NotObfuscatedCause("Because of some type skipping settings.")][NotObfuscatedCause("Belonging property gets skipped: Because of compatibility component: JSON - Compatibility : Has a JsonPropertyAttribute.")]set { abtestId = value; } }
 
         /// <summary>
         /// SetCurrencyName, SetCurrencyUnit, SetCurrencyCode, SetCurrencySymbol and SetCurrencyLabel
@@ -590,7 +590,7 @@ namespace Telemetry
         /// </summary>
         public void SetCurrencyName(string value)
         {
-            btb = value;
+            currencyName = value;
         }
 
         /// <summary>
@@ -599,17 +599,17 @@ namespace Telemetry
         /// </summary>
         public string GetTimezone()
         {
-            return btr;
+            return sourceLabel;
         }
 
         public string GetCountry()
         {
-            return bsv;
+            return country;
         }
 
         public void SetBidder(string value)
         {
-            bth = value;
+            requestId = value;
         }
 
         /// <summary>
@@ -619,7 +619,7 @@ namespace Telemetry
         /// </summary>
         public void SetAppKey(string value)
         {
-            bsq = value;
+            appKey = value;
         }
 
         /// <summary>
@@ -628,12 +628,12 @@ namespace Telemetry
         /// </summary>
         public int GetPriority()
         {
-            return bts;
+            return priority;
         }
 
         public void SetAppSecret(string value)
         {
-            bsq = value;
+            appKey = value;
         }
 
         /// <summary>
@@ -642,7 +642,7 @@ namespace Telemetry
         /// </summary>
         public string GetAdFormatValue()
         {
-            return bss;
+            return adunitFormat;
         }
 
         /// <summary>
@@ -651,27 +651,27 @@ namespace Telemetry
         /// </summary>
         public double GetEcpm()
         {
-            return btd;
+            return ecpm;
         }
 
         public string GetBidderName()
         {
-            return bth;
+            return requestId;
         }
 
         public string GetNetworkDisplay()
         {
-            return btp;
+            return networkName;
         }
 
         public void SetCurrencyUnit(string value)
         {
-            btb = value;
+            currencyName = value;
         }
 
         public void SetPlatform(string value)
         {
-            bsr = value;
+            platform = value;
         }
 
         /// <summary>
@@ -680,22 +680,22 @@ namespace Telemetry
         /// </summary>
         public void SetAppName(string value)
         {
-            btn = value;
+            adSourceCustomExt = value;
         }
 
         public void SetAbtestId(long value)
         {
-            btj = value;
+            abtestId = value;
         }
 
         public void SetCountryName(string value)
         {
-            bsv = value;
+            country = value;
         }
 
         public void SetFirmIdValue(int value)
         {
-            bta = value;
+            networkFirmId = value;
         }
 
         /// <summary>
@@ -703,7 +703,7 @@ namespace Telemetry
         /// </summary>
         public int GetImpressions()
         {
-            return btk;
+            return impressions;
         }
 
         /// <summary>
@@ -712,32 +712,32 @@ namespace Telemetry
         /// </summary>
         public string GetRegion()
         {
-            return bsp;
+            return currency;
         }
 
         public string GetFormatLabel()
         {
-            return bss;
+            return adunitFormat;
         }
 
         public void SetRegion(string value)
         {
-            bsp = value;
+            currency = value;
         }
 
         public long GetAbtestValue()
         {
-            return btj;
+            return abtestId;
         }
 
         public string GetAppKeyValue()
         {
-            return bsq;
+            return appKey;
         }
 
         public double GetEcpmValue()
         {
-            return btd;
+            return ecpm;
         }
 
         /// <summary>
@@ -746,7 +746,7 @@ namespace Telemetry
         /// </summary>
         public double GetRevenue()
         {
-            return bte;
+            return revenue;
         }
 
         /// <summary>
@@ -754,22 +754,22 @@ namespace Telemetry
         /// </summary>
         public int GetClicks()
         {
-            return bsx;
+            return viewCount;
         }
 
         public string GetRegionCode()
         {
-            return bsp;
+            return currency;
         }
 
         public int GetClickCount()
         {
-            return bsx;
+            return viewCount;
         }
 
         public void SetAppTitle(string value)
         {
-            btn = value;
+            adSourceCustomExt = value;
         }
 
         /// <summary>
@@ -777,12 +777,12 @@ namespace Telemetry
         /// </summary>
         public void SetRank(int value)
         {
-            btc = value;
+            rank = value;
         }
 
         public void SetFormatLabel(string value)
         {
-            bss = value;
+            adunitFormat = value;
         }
 
         /// <summary>
@@ -790,12 +790,12 @@ namespace Telemetry
         /// </summary>
         public void SetLabel(string value)
         {
-            bsu = value;
+            trackingCode = value;
         }
 
         public double GetRevenueValue()
         {
-            return bte;
+            return revenue;
         }
 
         /// <summary>
@@ -804,32 +804,32 @@ namespace Telemetry
         /// </summary>
         public string GetCountryCode()
         {
-            return bsv;
+            return country;
         }
 
         public void SetCurrencyCode(string value)
         {
-            btb = value;
+            currencyName = value;
         }
 
         public void SetAppLabel(string value)
         {
-            btn = value;
+            adSourceCustomExt = value;
         }
 
         public void SetRegionName(string value)
         {
-            bsp = value;
+            currency = value;
         }
 
         public void SetCountryLabel(string value)
         {
-            bsv = value;
+            country = value;
         }
 
         public void SetAppHandle(string value)
         {
-            btn = value;
+            adSourceCustomExt = value;
         }
 
         /// <summary>
@@ -837,152 +837,152 @@ namespace Telemetry
         /// </summary>
         public string GetStatus()
         {
-            return bsy;
+            return adUnitId;
         }
 
         public void SetCurrencySymbol(string value)
         {
-            btb = value;
+            currencyName = value;
         }
 
         public void SetTag(string value)
         {
-            bti = value;
+            tag = value;
         }
 
         public void SetLabelText(string value)
         {
-            bsu = value;
+            trackingCode = value;
         }
 
         public string GetPlacement()
         {
-            return bto;
+            return placement;
         }
 
         public double GetEcpmRate()
         {
-            return btd;
+            return ecpm;
         }
 
         public string GetVersion()
         {
-            return bst;
+            return version;
         }
 
         public void SetPlatformName(string value)
         {
-            bsr = value;
+            platform = value;
         }
 
         public void SetEcpm(double value)
         {
-            btd = value;
+            ecpm = value;
         }
 
         public string GetNetworkTitle()
         {
-            return btp;
+            return networkName;
         }
 
         public void SetImpressions(int value)
         {
-            btk = value;
+            impressions = value;
         }
 
         public void SetAppSecretValue(string value)
         {
-            bsq = value;
+            appKey = value;
         }
 
         public void SetNetworkTitle(string value)
         {
-            btp = value;
+            networkName = value;
         }
 
         public long GetAbtestIdValue()
         {
-            return btj;
+            return abtestId;
         }
 
         public string GetStatusText()
         {
-            return bsy;
+            return adUnitId;
         }
 
         public void SetPlacement(string value)
         {
-            bto = value;
+            placement = value;
         }
 
         public void SetVersion(string value)
         {
-            bst = value;
+            version = value;
         }
 
         public void SetAbtestIdValue(long value)
         {
-            btj = value;
+            abtestId = value;
         }
 
         public void SetRankValue(int value)
         {
-            btc = value;
+            rank = value;
         }
 
         public void SetStatus(string value)
         {
-            bsy = value;
+            adUnitId = value;
         }
 
         public int GetFirmIdValue()
         {
-            return bta;
+            return networkFirmId;
         }
 
         public string GetRegionLabel()
         {
-            return bsp;
+            return currency;
         }
 
         public string GetTimezoneName()
         {
-            return btr;
+            return sourceLabel;
         }
 
         public long GetAbtestCode()
         {
-            return btj;
+            return abtestId;
         }
 
         public void SetAppSecretKey(string value)
         {
-            bsq = value;
+            appKey = value;
         }
 
         public void SetCurrencyLabel(string value)
         {
-            btb = value;
+            currencyName = value;
         }
 
         public void SetRankIndex(int value)
         {
-            btc = value;
+            rank = value;
         }
 
         public string GetTag()
         {
-            return bti;
+            return tag;
         }
 
         public string GetTagValue()
         {
-            return bti;
+            return tag;
         }
 
         public string GetCountryValue()
         {
-            return bsv;
+            return country;
         }
     }
 }
