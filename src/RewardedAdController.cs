@@ -1045,7 +1045,7 @@ namespace Telemetry
 			var bid = this._rewardedAd.GetBid();
 			if (bid != null)
 			{
-				this._session.price = (double)bid.getPrice() / 1000.0;
+				this._session.price = bid.getPrice() / 1000.0;
 				Logger.Log(string.Format(Keys.StringTable.fSXHbbAX(), this.GetLogPrefix(), bid.getPrice(), this._session.price));
 			}
 			else
