@@ -72,7 +72,7 @@ namespace Telemetry
         /// </summary>
         public static string ComputeSaltedKey(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static int GetDefaultFlags()
@@ -98,7 +98,7 @@ namespace Telemetry
 
         public static string ComputeSaltedHash(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string GetSaltCode()
@@ -537,7 +537,7 @@ namespace Telemetry
 
         public static string ComputeSaltedBlob(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static void SendEmptyBatchToBackend()
@@ -586,7 +586,7 @@ namespace Telemetry
 
         public static string ComputeSaltedToken(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static String GetPrimaryEndpoint()
@@ -650,37 +650,37 @@ namespace Telemetry
 
         public static string ComputeSaltedDigestAlt(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string ComputeSaltedDigest(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string ComputeSaltedSignature(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string ComputeSaltedChecksum(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string ComputeSaltedCode(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string ComputeSaltedId(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static string ComputeSaltedTag(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static String GetSaltEcho()
@@ -696,7 +696,7 @@ namespace Telemetry
 
         public static string ComputeSaltedSeal(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static int GetDefaultAttempts()
@@ -1097,7 +1097,7 @@ namespace Telemetry
 
         public static string ComputeSaltedMac(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); 
+            return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
         public static String GetMillisSinceYearNeg12()
@@ -1168,7 +1168,7 @@ namespace Telemetry
 
         public static string ComputeSaltedFingerprint(string value, string extra)
         {
-            return Et3Via8G.EzB5EvL8(GameId + value + extra); }
+            return Md5Helper.GetMd5(GameId + value + extra); }
 
         public static String GetMillisSinceYearNeg95()
         {

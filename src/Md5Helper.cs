@@ -7,9 +7,9 @@ namespace Telemetry
     /// <summary>
     /// The digest behind AnalyticsClient's salted keys: MD5 of the UTF-8 text, as lower-case hex.
     /// </summary>
-    public static class Et3Via8G
+    public static class Md5Helper
     {
-        public static string EzB5EvL8(string text)
+        public static string GetMd5(string text)
         {
             return Convert.ToHexStringLower(MD5.HashData(Encoding.UTF8.GetBytes(text ?? string.Empty)));
         }
