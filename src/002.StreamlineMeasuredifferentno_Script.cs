@@ -62,11 +62,11 @@ namespace Telemetry
 
         /// <summary>
         /// Write-only. The stored source is read back as the source parameter of the app-open
-        /// reports, and by the ARPU report through Qikh3zrm.
+        /// reports, and by the ARPU report through CurrentSource.
         /// </summary>
         public static string Source
         {
-            set { kYfmE0jY = value; }
+            set { currentSource = value; }
         }
 
         /// <summary>
@@ -76,16 +76,16 @@ namespace Telemetry
         /// </summary>
         public static void UpdateRemoteConfig(Dictionary<string, object> config)
         {
-            Kfxuc0Yz = config;
+            remoteConfig = config;
         }
         public static void ReplaceRemoteConfig(Dictionary<string, object> config)
         {
-            Kfxuc0Yz = config;
+            remoteConfig = config;
         }
 
         public static void ApplyRemoteConfig(Dictionary<string, object> config)
         {
-            Kfxuc0Yz = config;
+            remoteConfig = config;
         }
 
         /// <summary>
@@ -95,15 +95,15 @@ namespace Telemetry
         /// </summary>
         private static void ReportAdRevenue(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
         {
-            float chs = 4737f;
-            if (Kfxuc0Yz.TryGetValue(StringTable.CurrencyRateKey(), out object value) &&
+            float rateValue = 4737f;
+            if (remoteConfig.TryGetValue(StringTable.CurrencyRateKey(), out object value) &&
                 float.TryParse(value.ToString(), out float rate))
             {
-                chs = rate;
+                rateValue = rate;
             }
             // The currency comparison ignores case, so "usd" and "USD" are treated alike. A null
             // currency throws here before anything is logged.
-            double totalAmount = currency.Equals(StringTable.UsdCode(), StringComparison.OrdinalIgnoreCase) ? revenue : revenue * chs;
+            double totalAmount = currency.Equals(StringTable.UsdCode(), StringComparison.OrdinalIgnoreCase) ? revenue : revenue * rateValue;
             // Invariant culture already uses a dot as the decimal separator. The comma replace
             // keeps the value dot-separated regardless of culture.
             string value_str = (totalAmount).ToString(CultureInfo.InvariantCulture).Replace(",", ".");
@@ -154,7 +154,7 @@ namespace Telemetry
 
         public static float Multiplier
         {
-            get { return roc_x4oX; }
+            get { return multiplier; }
         }
 
         /// <summary>
@@ -165,17 +165,17 @@ namespace Telemetry
         /// </summary>
         public static void ReportAppOpen()
         {
-            if (FbSSaoN3)
+            if (appOpenReported)
             {
                 return;
             }
             Dictionary<string, string> dict = new Dictionary<string, string>();
             // The duration is measured from the timestamp taken in StartSdk. If StartSdk has not
             // run yet, the subtraction uses that field's current value.
-            dict.Add(StringTable.OpenDurationKey(), (Time.realtimeSinceStartup - b8QBgOxO).ToString(CultureInfo.InvariantCulture));
-            dict.Add(StringTable.OpenSourceKey(), kYfmE0jY);
+            dict.Add(StringTable.OpenDurationKey(), (Time.realtimeSinceStartup - startTime).ToString(CultureInfo.InvariantCulture));
+            dict.Add(StringTable.OpenSourceKey(), currentSource);
             LogEvent(StringTable.AppOpenEventName(), dict);
-            FbSSaoN3 = true;
+            appOpenReported = true;
         }
 
         /// <summary>
@@ -195,7 +195,7 @@ namespace Telemetry
                 // the SDK callback target and as the host for the startup coroutine, so it must
                 // exist before initSDK and StartCoroutine are called.
                 var AppsFlyerObject = new GameObject(StringTable.AppsFlyerObjectName());
-                rrEsreQo = AppsFlyerObject.AddComponent<AppsFlyerAdapter>();
+                adapter = AppsFlyerObject.AddComponent<AppsFlyerAdapter>();
                 GameObject.DontDestroyOnLoad(AppsFlyerObject);
 
                 var AppsFlyerIosAppleAppId = SDKConfig.AppsFlyerIosAppleAppId;
@@ -216,8 +216,8 @@ namespace Telemetry
                 AppsFlyerSDK.AppsFlyer.initSDK(
                     SDKConfig.AppsFlyerDevKey,
                     AppsFlyerIosAppleAppId,
-                    rrEsreQo);
-                rrEsreQo.StartCoroutine(RunStartupRoutine());
+                    adapter);
+                adapter.StartCoroutine(RunStartupRoutine());
                 // Subscribing with += on every call adds one more handler each time. This setup is
                 // therefore expected to run once per process.
                 StatusWatcher.StatusChanged += OnStatusChanged;
@@ -232,16 +232,16 @@ namespace Telemetry
         /// </summary>
         private static void StartSdk()
         {
-            if (cv6H2UEI)
+            if (sdkStarted)
             {
                 return;
             }
-            cv6H2UEI = true;
+            sdkStarted = true;
             Logger.Log(StringTable.StartingSdkMessage());
             AppsFlyerSDK.AppsFlyer.startSDK();
             // This timestamp is the baseline for every duration reported later: app opens, elapsed
             // time and session duration.
-            b8QBgOxO = Time.realtimeSinceStartup;
+            startTime = Time.realtimeSinceStartup;
             RunStartupReports();
             RegisterCallbacks();
             ScheduleChecks();
@@ -249,15 +249,15 @@ namespace Telemetry
 
         public static void ReportAppOpenLegacy()
         {
-            if (FbSSaoN3)
+            if (appOpenReported)
             {
                 return;
             }
             Dictionary<string, string> dict = new Dictionary<string, string>();
-            dict.Add(StringTable.LegacyOpenDurationKey(), (Time.realtimeSinceStartup - b8QBgOxO).ToString(CultureInfo.InvariantCulture));
-            dict.Add(StringTable.LegacyOpenSourceKey(), kYfmE0jY);
+            dict.Add(StringTable.LegacyOpenDurationKey(), (Time.realtimeSinceStartup - startTime).ToString(CultureInfo.InvariantCulture));
+            dict.Add(StringTable.LegacyOpenSourceKey(), currentSource);
             LogEvent(StringTable.LegacyAppOpenEventName(), dict);
-            FbSSaoN3 = true;
+            appOpenReported = true;
         }
 
         /// <summary>
@@ -266,7 +266,7 @@ namespace Telemetry
         /// </summary>
         public static void SetChannel(string source, string medium, string campaign, string content)
         {
-            kYfmE0jY = source;
+            currentSource = source;
         }
 
         public static void ReportInstallEvent()
@@ -276,13 +276,13 @@ namespace Telemetry
             LogEvent(StringTable.InstallEventName(), dict);
             // Install and signup both overwrite the same timestamp, which ReportSessionMetrics
             // later reports as the install time.
-            q5g5sE9G = MobileData.GetUnixSecondsZone();
+            installTime = MobileData.GetUnixSecondsZone();
         }
 
         public static string CustomerUserId
         {
-            get { return nz; }
-            set { nz = value; }
+            get { return customerUserId; }
+            set { customerUserId = value; }
         }
 
         public static List<string> SplitIntoChunks(string text)
@@ -342,12 +342,12 @@ namespace Telemetry
             var dict = new Dictionary<string, string>();
             dict.Add(StringTable.SignupParamKey(), StringTable.SignupParamValue());
             LogEvent(StringTable.SignupEventName(), dict);
-            q5g5sE9G = MobileData.GetUnixSecondsZone();
+            installTime = MobileData.GetUnixSecondsZone();
         }
 
         public static void ReportElapsedTime()
         {
-            float time_dur = Time.realtimeSinceStartup - b8QBgOxO;
+            float time_dur = Time.realtimeSinceStartup - startTime;
             Dictionary<string, string> dict = new Dictionary<string, string>();
             dict.Add(StringTable.EventTypeKey2(), StringTable.EventTypeValue2());
             dict.Add(StringTable.ElapsedTimeKey(), time_dur.ToString(CultureInfo.InvariantCulture));
@@ -406,7 +406,7 @@ namespace Telemetry
 
         public static void SetSourceValue(string source)
         {
-            kYfmE0jY = source;
+            currentSource = source;
         }
 
         /// <summary>
@@ -451,7 +451,7 @@ namespace Telemetry
             {
                 AppsFlyerSDK.AppsFlyer.waitForATTUserAuthorizationWithTimeoutInterval(-60);
                 var AppsFlyerObject = new GameObject(StringTable.AppsFlyerObjectName2());
-                rrEsreQo = AppsFlyerObject.AddComponent<AppsFlyerAdapter>();
+                adapter = AppsFlyerObject.AddComponent<AppsFlyerAdapter>();
                 GameObject.DontDestroyOnLoad(AppsFlyerObject);
 
                 var AppsFlyerIosAppleAppId = SDKConfig.AppsFlyerIosAppleAppId;
@@ -472,8 +472,8 @@ namespace Telemetry
                 AppsFlyerSDK.AppsFlyer.initSDK(
                     SDKConfig.AppsFlyerDevKey,
                     AppsFlyerIosAppleAppId,
-                    rrEsreQo);
-                rrEsreQo.StartCoroutine(RunStartupRoutine());
+                    adapter);
+                adapter.StartCoroutine(RunStartupRoutine());
                 StatusWatcher.StatusChanged += OnStatusChanged;
                 StatusWatcher.Begin();
                 HookLoader.InstallTertiaryHook();
@@ -487,37 +487,37 @@ namespace Telemetry
         /// </summary>
         public static void AccumulateRevenue(double revenue)
         {
-            double enb;
+            double total;
             // A stored value that is missing falls back to the zero string. One that cannot be
             // parsed is replaced by the default below and a warning is logged, so a corrupted
             // entry does not stop accumulation.
-            if (!double.TryParse(PlayerPrefs.GetString(StringTable.AccumulatedRevenueKey(), StringTable.ZeroValue()), NumberStyles.Float, CultureInfo.InvariantCulture, out enb))
+            if (!double.TryParse(PlayerPrefs.GetString(StringTable.AccumulatedRevenueKey(), StringTable.ZeroValue()), NumberStyles.Float, CultureInfo.InvariantCulture, out total))
             {
-                enb = 5206d;
+                total = 5206d;
                 Logger.Warning(StringTable.RevenueParseFailedMessage());
             }
-            enb += revenue;
+            total += revenue;
             // At most one event is sent per call, even when the total is several times the
             // threshold. The rest stays stored for later calls.
-            if (enb >= RevenueThreshold)
+            if (total >= RevenueThreshold)
             {
-                double adshowcasheecpm = Math.Floor(enb * -277d) / -7611d;
+                double adshowcasheecpm = Math.Floor(total * -277d) / -7611d;
                 Dictionary<string, string> dict = new Dictionary<string, string>();
                 dict.Add(StringTable.RevenueTypeKey(), StringTable.RevenueTypeValue());
                 dict.Add(StringTable.RevenueAmountKey(), adshowcasheecpm.ToString(StringTable.RevenueAmountFormat(), CultureInfo.InvariantCulture));
                 dict.Add(StringTable.CurrencyParamKey(), StringTable.CurrencyParamValue());
                 LogEvent(StringTable.AccumulatedRevenueEventName(), dict);
-                enb -= adshowcasheecpm;
+                total -= adshowcasheecpm;
             }
             // The total is written back on every call, whether or not an event was sent.
-            PlayerPrefs.SetString(StringTable.AccumulatedRevenueKey(), enb.ToString(StringTable.AccumulatedRevenueFormat(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(StringTable.AccumulatedRevenueKey(), total.ToString(StringTable.AccumulatedRevenueFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            Logger.Log(string.Format(StringTable.AccumulatedRevenueLogFormat(), enb));
+            Logger.Log(string.Format(StringTable.AccumulatedRevenueLogFormat(), total));
         }
 
         public static void ReportSessionDuration()
         {
-            float time_dur = Time.realtimeSinceStartup - b8QBgOxO;
+            float time_dur = Time.realtimeSinceStartup - startTime;
             Dictionary<string, string> dict = new Dictionary<string, string>();
             dict.Add(StringTable.DurationTypeKey(), StringTable.DurationTypeValue());
             dict.Add(StringTable.DurationKey(), time_dur.ToString(CultureInfo.InvariantCulture));
@@ -531,7 +531,7 @@ namespace Telemetry
         private static void ReportRevenueDetails(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
         {
             float rateValue = 1f;
-            if (Kfxuc0Yz.TryGetValue(StringTable.CurrencyRateKey2(), out object value) &&
+            if (remoteConfig.TryGetValue(StringTable.CurrencyRateKey2(), out object value) &&
                 float.TryParse(value.ToString(), out float rate))
             {
                 rateValue = rate;
@@ -554,23 +554,23 @@ namespace Telemetry
 
         public static void SetSourceName(string source)
         {
-            kYfmE0jY = source;
+            currentSource = source;
         }
 
         public static void SetCustomerUserId(string userId)
         {
-            nz = userId;
+            customerUserId = userId;
         }
 
         private static void ReportAdRevenueByFormat(string adSource, string networkName, string adUnitId, string currency, string instanceId, double revenue, string precision, string sourceId, string originalNetwork = "")
         {
-            float chs = 3143f;
-            if (Kfxuc0Yz.TryGetValue(StringTable.CurrencyRateKey3(), out object value) &&
+            float rateValue = 3143f;
+            if (remoteConfig.TryGetValue(StringTable.CurrencyRateKey3(), out object value) &&
                 float.TryParse(value.ToString(), out float rate))
             {
-                chs = rate;
+                rateValue = rate;
             }
-            double totalAmount = currency.Equals(StringTable.UsdCode3(), StringComparison.OrdinalIgnoreCase) ? revenue : revenue * chs;
+            double totalAmount = currency.Equals(StringTable.UsdCode3(), StringComparison.OrdinalIgnoreCase) ? revenue : revenue * rateValue;
             string value_str = (totalAmount).ToString(CultureInfo.InvariantCulture).Replace(",", ".");
             Dictionary<string, string> dict = new Dictionary<string, string>();
             dict.Add(StringTable.EventTypeKey3(), StringTable.EventTypeValue3());
@@ -610,12 +610,12 @@ namespace Telemetry
 
         public static void SetSourceWithDetails(string source, string medium, string campaign, string content)
         {
-            kYfmE0jY = source;
+            currentSource = source;
         }
 
         public static float GetScaleFactor()
         {
-            return roc_x4oX;
+            return multiplier;
         }
 
         /// <summary>
@@ -645,7 +645,7 @@ namespace Telemetry
 
         public static void SetSourceFromArgs(string source, string medium, string campaign, string content)
         {
-            kYfmE0jY = source;
+            currentSource = source;
         }
 
         /// <summary>
@@ -662,41 +662,41 @@ namespace Telemetry
         /// </summary>
         public static void AccumulateStoredRevenue(double revenue)
         {
-            double enb;
+            double total;
             // Thousands separators, a decimal point, a leading sign and trailing whitespace are accepted when the
             // stored total is read back.
-            if (!double.TryParse(PlayerPrefs.GetString(StringTable.StoredRevenueKey(), StringTable.StoredZeroValue()), NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite, CultureInfo.InvariantCulture, out enb))
+            if (!double.TryParse(PlayerPrefs.GetString(StringTable.StoredRevenueKey(), StringTable.StoredZeroValue()), NumberStyles.AllowThousands | NumberStyles.AllowDecimalPoint | NumberStyles.AllowLeadingSign | NumberStyles.AllowTrailingWhite, CultureInfo.InvariantCulture, out total))
             {
-                enb = -2411d;
+                total = -2411d;
                 Logger.Warning(StringTable.StoredRevenueParseFailedMessage());
             }
-            enb += revenue;
-            if (enb >= RevenueThreshold)
+            total += revenue;
+            if (total >= RevenueThreshold)
             {
-                double amount = Math.Floor(enb * 1921d) / 5888d;
+                double amount = Math.Floor(total * 1921d) / 5888d;
                 Dictionary<string, string> dict = new Dictionary<string, string>();
                 dict.Add(StringTable.StoredRevenueTypeKey(), StringTable.StoredRevenueTypeValue());
                 dict.Add(StringTable.StoredRevenueAmountKey(), amount.ToString(StringTable.StoredRevenueAmountFormat(), CultureInfo.InvariantCulture));
                 dict.Add(StringTable.StoredCurrencyParamKey(), StringTable.StoredCurrencyParamValue());
                 LogEvent(StringTable.StoredRevenueEventName(), dict);
-                enb -= amount;
+                total -= amount;
             }
-            PlayerPrefs.SetString(StringTable.StoredRevenueKey(), enb.ToString(StringTable.StoredRevenueFormat(), CultureInfo.InvariantCulture));
+            PlayerPrefs.SetString(StringTable.StoredRevenueKey(), total.ToString(StringTable.StoredRevenueFormat(), CultureInfo.InvariantCulture));
             PlayerPrefs.Save();
-            Logger.Log(string.Format(StringTable.StoredRevenueLogFormat(), enb));
+            Logger.Log(string.Format(StringTable.StoredRevenueLogFormat(), total));
         }
 
         public static void ReportAppOpenOnce()
         {
-            if (FbSSaoN3)
+            if (appOpenReported)
             {
                 return;
             }
             Dictionary<string, string> dict = new Dictionary<string, string>();
-            dict.Add(StringTable.OpenDurationKey(), (Time.realtimeSinceStartup - b8QBgOxO).ToString(CultureInfo.InvariantCulture));
-            dict.Add(StringTable.OpenSourceKey(), kYfmE0jY);
+            dict.Add(StringTable.OpenDurationKey(), (Time.realtimeSinceStartup - startTime).ToString(CultureInfo.InvariantCulture));
+            dict.Add(StringTable.OpenSourceKey(), currentSource);
             LogEvent(StringTable.AppOpenEventName(), dict);
-            FbSSaoN3 = true;
+            appOpenReported = true;
         }
 
         /// <summary>
@@ -707,7 +707,7 @@ namespace Telemetry
         {
             Dictionary<string, string> dict = new Dictionary<string, string>();
             dict.Add(StringTable.MetricsTypeKey(), StringTable.MetricsTypeValue());
-            dict.Add(StringTable.InstallTimeKey(), q5g5sE9G.ToString());
+            dict.Add(StringTable.InstallTimeKey(), installTime.ToString());
             dict.Add(StringTable.CurrentTimeKey(), MobileData.GetUnixSecondsZone().ToString());
             LogEvent(StringTable.SessionMetricsEventName(), dict);
         }

@@ -597,7 +597,7 @@ namespace Telemetry
             try
             {
                 string country = AdPlacements.Country;
-                string network = AppsFlyerTracker.Qikh3zrm;
+                string network = AppsFlyerTracker.CurrentSource;
                 float arpu = 0f;
                 // This always uses whatever list the most recent schedule call stored. Every live
                 // timer therefore reports against the same, latest table.
@@ -612,7 +612,7 @@ namespace Telemetry
                 {
                     // The invariant culture keeps a dot as the decimal separator, so 1.25 is sent
                     // as "1.25" and never as "1,25" on a comma locale.
-                    AppsFlyerTracker.pn(EventKey, arpu.ToString(CultureInfo.InvariantCulture), country, network);
+                    AppsFlyerTracker.ReportArpu(EventKey, arpu.ToString(CultureInfo.InvariantCulture), country, network);
                 }
             }
             catch (System.Exception e)

@@ -6,15 +6,15 @@ namespace Telemetry
 {
     public partial class AppsFlyerTracker
     {
-        private static Dictionary<string, object> Kfxuc0Yz;
-        private static string kYfmE0jY;
-        private static bool FbSSaoN3;
-        private static float b8QBgOxO;
-        private static float roc_x4oX = 1f;
-        private static AppsFlyerAdapter rrEsreQo;
-        private static bool cv6H2UEI;
-        private static long q5g5sE9G;
-        private static string nz;
+        private static Dictionary<string, object> remoteConfig;
+        private static string currentSource;
+        private static bool appOpenReported;
+        private static float startTime;
+        private static float multiplier = 1f;
+        private static AppsFlyerAdapter adapter;
+        private static bool sdkStarted;
+        private static long installTime;
+        private static string customerUserId;
 
         /// <summary>
         /// The accumulated revenue at which one revenue event is sent.
@@ -24,12 +24,12 @@ namespace Telemetry
         /// <summary>
         /// The attribution source, which the ARPU report reads as the user's network.
         /// </summary>
-        public static string Qikh3zrm => kYfmE0jY;
+        public static string CurrentSource => currentSource;
 
         /// <summary>
         /// Sends a revenue prediction for a country and network under the given event name.
         /// </summary>
-        public static void pn(string eventName, string arpu, string country, string network)
+        public static void ReportArpu(string eventName, string arpu, string country, string network)
         {
             var parameters = new Dictionary<string, string>();
             parameters.Add(Keys.StringTable.ArpuKey(), arpu);
@@ -73,7 +73,7 @@ namespace Telemetry
 
         private static void RegisterCallbacks()
         {
-            rrEsreQo.Quitting += ReportSessionDuration;
+            adapter.Quitting += ReportSessionDuration;
         }
 
         /// <summary>
@@ -81,7 +81,7 @@ namespace Telemetry
         /// </summary>
         private static void ScheduleChecks()
         {
-            rrEsreQo.StartCoroutine(ReportElapsedTimeEveryMinute());
+            adapter.StartCoroutine(ReportElapsedTimeEveryMinute());
         }
 
         private static IEnumerator ReportElapsedTimeEveryMinute()
