@@ -119,7 +119,7 @@ namespace Telemetry
         /// <summary>
         /// 1900-1886 is 14, so the base is 1 January of year 14, as in GetMillisSinceYear14.
         /// </summary>
-        public static String GetMillisSinceYearNeg14()
+        public static String GetMillisSinceYear14Alt()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1886, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -131,13 +131,13 @@ namespace Telemetry
                 .ToString();
         }
 
-        public static String GetMillisSinceYearNeg75()
+        public static String GetMillisSinceYear75()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1825, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
-        public static String GetMillisSinceYearNeg58()
+        public static String GetMillisSinceYear58()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1842, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -149,7 +149,7 @@ namespace Telemetry
                 .ToString();
         }
 
-        public static String GetMillisSinceYearNeg76()
+        public static String GetMillisSinceYear76()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1824, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -164,7 +164,7 @@ namespace Telemetry
                 .ToString();
         }
 
-        public static String GetMillisSinceYearNeg83()
+        public static String GetMillisSinceYear83()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1817, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -606,7 +606,7 @@ namespace Telemetry
             return LogApiHost;
         }
 
-        public static String GetMillisSinceYearNeg21()
+        public static String GetMillisSinceYear21()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1879, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -642,7 +642,7 @@ namespace Telemetry
             return GameId;
         }
 
-        public static String GetMillisSinceYearNeg70()
+        public static String GetMillisSinceYear70()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1830, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -1100,7 +1100,7 @@ namespace Telemetry
             return Md5Helper.GetMd5(GameId + value + extra); 
         }
 
-        public static String GetMillisSinceYearNeg12()
+        public static String GetMillisSinceYear12()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1888, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -1160,7 +1160,7 @@ namespace Telemetry
                 .ToString();
         }
 
-        public static String GetMillisSinceYearNeg39()
+        public static String GetMillisSinceYear39()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1861, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
@@ -1170,13 +1170,13 @@ namespace Telemetry
         {
             return Md5Helper.GetMd5(GameId + value + extra); }
 
-        public static String GetMillisSinceYearNeg95()
+        public static String GetMillisSinceYear95()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1805, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
         }
 
-        public static String GetMillisSinceYearNeg1()
+        public static String GetMillisSinceYear1()
         {
             return Convert.ToInt64((DateTime.UtcNow - new DateTime(1900-1899, 1, 1, 0, 0, 0, 0)).TotalMilliseconds)
                 .ToString();
