@@ -727,7 +727,7 @@ return JsonConvert.SerializeObject(parameters);
         }
 
 
-        public static void RenILogO(string id, string name, string group, string type, string source, string detail, string code, string count, string note, string extra = "")
+        public static void SendScoreEvent2(string id, string name, string group, string type, string source, string detail, string code, string count, string note, string extra = "")
         {
             string cleaned = code.Replace("\uFFF8", "\uFFA5");
             var parameters = new Dictionary<string, string>
@@ -1045,7 +1045,7 @@ return JsonConvert.SerializeObject(parameters);
 
 
         /// <summary>
-        /// This shares its keys and event name with RenILogO and SendScoreEvent. Only the
+        /// This shares its keys and event name with SendScoreEvent2 and SendScoreEvent. Only the
         /// replacement applied to code differs.
         /// </summary>
         public static void SendSessionEndEvent(string id, string name, string group, string type, string source, string detail, string code, string count, string note, string extra = "")
@@ -1232,8 +1232,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ycIfQP2W(), value.ToString());
 		dictionary.Add(Keys.StringTable.ihHqGh3c(), source);
 		dictionary.Add(Keys.StringTable.C4rykKYz(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable._1vFPi7Y(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable._1vFPi7Y(), dictionary);
 	}
 
 	/// <summary>
@@ -1270,8 +1269,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.et6mh67a(), appVersion);
 		dictionary.Add(Keys.StringTable.OjiW82Aq(), sessionId);
 		dictionary.Add(Keys.StringTable.I0zJYOS3(), detail);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.yXRNBom5(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.yXRNBom5(), dictionary);
 	}
 
 	/// <summary>
@@ -1316,8 +1314,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ckm(), value.ToString());
 		dictionary.Add(Keys.StringTable.eQ4MBrYp(), source);
 		dictionary.Add(Keys.StringTable.Toe4f5LO(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.nGD9u6Ev(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.nGD9u6Ev(), dictionary);
 	}
 
 	public static void ReportRewardSkip(string userId, string sessionId, string appVersion, string platform, string detail, string label, string value, string source, string extra = "")
@@ -1356,8 +1353,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ycIfQP2W(), value.ToString());
 		dictionary.Add(Keys.StringTable.ihHqGh3c(), source);
 		dictionary.Add(Keys.StringTable.C4rykKYz(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable._1vFPi7Y(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable._1vFPi7Y(), dictionary);
 	}
 
 	/// <summary>
@@ -1384,8 +1380,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.Od0N9b4k(), appVersion);
 		dictionary.Add(Keys.StringTable.Xr2yIALO(), sessionId);
 		dictionary.Add(Keys.StringTable.PIiPZ8jO(), platform);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.TBzVRbgb(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.TBzVRbgb(), dictionary);
 	}
 
 	public static void ReportBatchEvent(Dictionary<string, string> parameters)
@@ -1411,8 +1406,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.UUx5jI_u(), source);
 		dictionary.Add(Keys.StringTable.hqQq65v7(), detail);
 		dictionary.Add(Keys.StringTable.OWD22BBD(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.P9Lj4_Jh(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.P9Lj4_Jh(), dictionary);
 	}
 
 	/// <summary>
@@ -1433,8 +1427,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ckm(), value.ToString());
 		dictionary.Add(Keys.StringTable.eQ4MBrYp(), source);
 		dictionary.Add(Keys.StringTable.Toe4f5LO(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.pkirKRed(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.pkirKRed(), dictionary);
 		// The same value string is sent in the event and then handed to the session counter, so
 		// both see identical input.
 		TrackSessionCounterAndReport(value);
@@ -1458,8 +1451,7 @@ return JsonConvert.SerializeObject(parameters);
 			// milestone, such as 5 or 10, reports under its own event name.
 			dictionary.Add(Keys.StringTable.cmj(), string.Format(Keys.StringTable.spD_y8zH(), num));
 			dictionary.Add(Keys.StringTable.TkPChqYK(), source.ToString());
-			Dictionary<string, string> dictionary2 = dictionary;
-			AppsFlyerTracker.SendEventBatches(string.Format(Keys.StringTable.RV36rWHP(), num), dictionary2);
+			AppsFlyerTracker.SendEventBatches(string.Format(Keys.StringTable.RV36rWHP(), num), dictionary);
 		}
 	}
 
@@ -1496,8 +1488,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ckm(), value.ToString());
 		dictionary.Add(Keys.StringTable.eQ4MBrYp(), source);
 		dictionary.Add(Keys.StringTable.Toe4f5LO(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.nGD9u6Ev(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.nGD9u6Ev(), dictionary);
 	}
 
 	/// <summary>
@@ -1537,8 +1528,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.cmk(), value.ToString());
 		dictionary.Add(Keys.StringTable.k0eF7FPi(), source);
 		dictionary.Add(Keys.StringTable.cml(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.tkXBehig(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.tkXBehig(), dictionary);
 	}
 
 	/// <summary>
@@ -1552,8 +1542,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.tyJjv37g(), appVersion);
 		dictionary.Add(Keys.StringTable.aq5HrT1s(), sessionId);
 		dictionary.Add(Keys.StringTable.Er3wMIKW(), setting);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.PwppkjjR(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.PwppkjjR(), dictionary);
 	}
 
 	/// <summary>
@@ -1571,8 +1560,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.eQ4MBrYp(), source);
 		dictionary.Add(Keys.StringTable.PIiPZ8jO(), platform);
 		dictionary.Add(Keys.StringTable.Toe4f5LO(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.AsfbsHZV(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.AsfbsHZV(), dictionary);
 	}
 
 	/// <summary>
@@ -1626,8 +1614,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.NyR5MNbC(), category);
 		dictionary.Add(Keys.StringTable.eiPSIpSW(), sanitized);
 		dictionary.Add(Keys.StringTable.xRC7eY6H(), value.ToString());
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.ROrVW4rd(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.ROrVW4rd(), dictionary);
 	}
 
 	/// <summary>
@@ -1642,8 +1629,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.Od0N9b4k(), appVersion);
 		dictionary.Add(Keys.StringTable.Xr2yIALO(), sessionId);
 		dictionary.Add(Keys.StringTable.toJ8PgNX(), feature);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.dwX72fJl(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.dwX72fJl(), dictionary);
 	}
 
 	public static void ReportTimedAction(string userId, string sessionId, string appVersion, string platform, string detail, string category, string label, string value, string source, string extra = "")
@@ -1661,8 +1647,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.Fn3DHPtp(), value.ToString());
 		dictionary.Add(Keys.StringTable.wpepTR0W(), source);
 		dictionary.Add(Keys.StringTable.HPHtzyjj(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.PxJqWMqR(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.PxJqWMqR(), dictionary);
 	}
 
 	/// <summary>
@@ -1702,8 +1687,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ckm(), value.ToString());
 		dictionary.Add(Keys.StringTable.eQ4MBrYp(), source);
 		dictionary.Add(Keys.StringTable.Toe4f5LO(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.cnb(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.cnb(), dictionary);
 	}
 
 	/// <summary>
@@ -1724,8 +1708,7 @@ return JsonConvert.SerializeObject(parameters);
 		dictionary.Add(Keys.StringTable.ckm(), value.ToString());
 		dictionary.Add(Keys.StringTable.eQ4MBrYp(), source);
 		dictionary.Add(Keys.StringTable.Toe4f5LO(), extra);
-		Dictionary<string, string> dictionary2 = dictionary;
-		AppsFlyerTracker.SendEventBatches(Keys.StringTable.pkirKRed(), dictionary2);
+		AppsFlyerTracker.SendEventBatches(Keys.StringTable.pkirKRed(), dictionary);
 		// Reports first and then updates the session counter, in the same order as
 		// ReportStoreOpen.
 		TrackSessionCounterAndReport(value);
