@@ -26,7 +26,7 @@ namespace Telemetry{
         /// True for every platform except the one named in the table; the name is lower-cased
         /// before comparing, so the table entry must be lower case to match.
         /// </summary>
-        public static bool IsOtherPlatform { get { _ = ""; return !(BuildInfo.GetPlatformName().ToLower().Equals(StringTable.OtherPlatformName())); } }
+        public static bool IsOtherPlatform { get { return !(BuildInfo.GetPlatformName().ToLower().Equals(StringTable.OtherPlatformName())); } }
         public static string StoredKeyName {get {return StringTable.StoredKeyName();}}
 
         /// <summary>

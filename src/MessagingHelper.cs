@@ -21,7 +21,7 @@ namespace Telemetry
             {
                 // If the check faulted, reading Result throws here, so nothing is logged and
                 // neither branch below runs.
-                Debug.Log((object) (Keys.StringTable.Q1dPoTsZ() + task.Status + Keys.StringTable.E7xU2pk8() + task.Result));
+                Debug.Log(Keys.StringTable.Q1dPoTsZ() + task.Status + Keys.StringTable.E7xU2pk8() + task.Result);
                 var dependencyStatus = task.Result;
                 // Only the Available status turns on crash reporting and messaging; any other
                 // value just logs the status as an error.
