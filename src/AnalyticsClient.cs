@@ -1252,7 +1252,6 @@ namespace Telemetry
                 // A callback that throws still leaves the request disposed.
                 request.Dispose();
             }
-            request = null;
         }
 
         public static void SendProfileUpdate(string termId, string clickId, string adId, string eventName)
